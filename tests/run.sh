@@ -1,0 +1,13 @@
+#!/bin/bash
+# Builds the program and its tests, then runs the tests under Xvfb with Mono.
+set -e
+cd "$(dirname "$0")"
+dotnet build OutFit.Tests.csproj -nologo -v q
+RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+export MONO_IOMAP=all
+export PROCESSOR_IDENTIFIER="${PROCESSOR_IDENTIFIER:-x86_64 Family 6 Model 0 Stepping 0, GenuineIntel}"
+# settings, the registry and key stores of the run go to a folder of their own, not the user's
+export HOME="$(mktemp -d)"
+export XDG_DATA_HOME="$HOME/.local/share" XDG_CONFIG_HOME="$HOME/.config"
+export LANG=C.UTF-8
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" bin/Debug/net48/OutFit.Tests.dll "$@"
