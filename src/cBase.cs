@@ -534,6 +534,25 @@ namespace OutFit
         }
 
         /// <summary>
+        /// Заметки
+        /// </summary>
+        public static List<cNote> aNotes = new List<cNote>();
+        /// <summary>
+        /// Добавляет заметку
+        /// </summary>
+        public static void AddNote(cNote note)
+        {
+            aNotes.Add(note);
+        }
+        /// <summary>
+        /// Удаляет заметку
+        /// </summary>
+        public static void RemoveNote(cNote note)
+        {
+            aNotes.Remove(note);
+        }
+
+        /// <summary>
         /// Data holds the live settings. LoadedData is only a scratch set that each LoadData call
         /// fills from the file and then copies from.
         /// </summary>
