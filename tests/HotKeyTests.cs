@@ -34,12 +34,15 @@ namespace OutFit.Tests
         [Fact]
         public void TakenCombinationShowsLocalizedError()
         {
+            string language = cBase.Language;
             cBase.Language = "EN";
-            var first = new cHotKey();
-            Assert.Empty(Boxes(() => first.RegisterHotKey(Keys.F13, KeyModifiers.Ctrl | KeyModifiers.Alt, delegate { })));
-            Assert.Equal(new[] { "OutFit: Hotkey registration error|Hotkey Alt, Control + F13 already used by another application. Change this hotkey." },
-                Boxes(() => new cHotKey().RegisterHotKey(Keys.F13, KeyModifiers.Alt | KeyModifiers.Control, delegate { })));
-            cBase.Language = "RU";
+            try
+            {
+                Assert.Empty(Boxes(() => new cHotKey().RegisterHotKey(Keys.F13, KeyModifiers.Ctrl | KeyModifiers.Alt, delegate { })));
+                Assert.Equal(new[] { "OutFit: Hotkey registration error|Hotkey Alt, Control + F13 already used by another application. Change this hotkey." },
+                    Boxes(() => new cHotKey().RegisterHotKey(Keys.F13, KeyModifiers.Alt | KeyModifiers.Control, delegate { })));
+            }
+            finally { cBase.Language = language; }
         }
 
         [Fact]
