@@ -66,7 +66,7 @@ namespace OutFit
                 Window = new cHotKeyWindow();
                 Window.Owner = this;
                 CreateParams cp = new CreateParams();
-                cp.Caption = "";
+                cp.Caption = ""; // Mono (X11) не создаёт окно без заголовка
                 Window.CreateHandle(cp);
             }
             // Отклонённое сочетание тоже запоминается, чтобы ReRegister мог заменить его другим
