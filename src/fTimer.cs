@@ -412,6 +412,7 @@ namespace OutFit
 
         public void FillActionList()
         {
+            cBase.UpdateUI(this, contextAddAction);
             lvAction.Items.Clear();
             foreach (Action action in ReverceTimer.aActions)
                 lvAction.Items.Add(action.Name).Tag = action;
