@@ -1,0 +1,41 @@
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace OutFit.Tests
+{
+    public class ColorSelectorTests
+    {
+        // In R/G/B mode the picked point holds the typed colour exactly; in H mode (the default) it is
+        // placed on the field's 256-step grid of hue, saturation and value, so the colour comes back within a step.
+        [Theory]
+        [InlineData("rbR", "336699", "51, 102, 153", "210°, 67%, 60%")]
+        [InlineData("rbH", "336699", "51, 102, 150", "209°, 66%, 59%")]
+        public void HexTypedGivesRgbAndHsv(string mode, string hex, string rgb, string hsv)
+        {
+            fColorSelector f = Ui.Run(() =>
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("ru-RU");
+                fColorSelector c = new fColorSelector();
+                c.ShowHide();
+                return c;
+            });
+            try
+            {
+                string[] boxes = Ui.Run(() =>
+                {
+                    ((RadioButton)Ui.Get(f, mode)).PerformClick();
+                    ((TextBox)Ui.Get(f, "tbColorWeb")).Text = hex;
+                    return new[] { "tbColorRGB", "tbColorHSV", "tbR", "tbG", "tbB", "tbH", "tbS", "tbV", "tbColorWeb" }
+                        .Select(n => ((TextBox)Ui.Get(f, n)).Text).ToArray();
+                });
+                string[] want = new[] { rgb, hsv }.Concat(rgb.Split(',')).Concat(hsv.Replace("°", "").Replace("%", "").Split(','))
+                    .Select(s => s.Trim()).Concat(new[] { hex }).ToArray();
+                Assert.Equal(want, boxes);
+            }
+            finally { Ui.Run(() => f.Dispose()); }
+        }
+    }
+}
