@@ -225,7 +225,7 @@ namespace OutFit
         private void ListReset()
         {
             lvTimer.Items.Clear();
-            lvTimer.Columns[0].Text = "00:00:00:00";
+            lvTimer.Columns[0].Text = "00:00:00.00";
             CurrentTimer = new TimeSpan(0);
         }
 

@@ -34,7 +34,7 @@ namespace OutFit.Tests
             {
                 Ui.Run(() => Click(t, "bStart"));
                 Assert.Equal(new[] { "Стоп", "Промежуточный" }, Ui.Run(() => new[] { Text(t, "bStart"), Text(t, "bReset") }));
-                Assert.True(Ui.WaitFor(() => list.Columns[0].Text != "00:00:00:00"));
+                Assert.True(Ui.WaitFor(() => list.Columns[0].Text != "00:00:00.00"));
 
                 string lap = Ui.Run(() => { Click(t, "bReset"); return list.Columns[0].Text; });
                 Assert.Equal(new[] { lap }, Ui.Run(() => list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
@@ -44,7 +44,7 @@ namespace OutFit.Tests
                 Assert.Equal(new[] { stopped, "Пуск", "Сброс" }, Ui.Run(() => new[] { list.Columns[0].Text, Text(t, "bStart"), Text(t, "bReset") }));
 
                 Ui.Run(() => Click(t, "bReset"));
-                Assert.Equal(Tuple.Create(0, "00:00:00:00"), Ui.Run(() => Tuple.Create(list.Items.Count, list.Columns[0].Text)));
+                Assert.Equal(Tuple.Create(0, "00:00:00.00"), Ui.Run(() => Tuple.Create(list.Items.Count, list.Columns[0].Text)));
             }
             finally { Ui.Run(() => t.Dispose()); }
         }
