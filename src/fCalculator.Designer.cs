@@ -244,7 +244,7 @@ namespace OutFit
             this.panNumPad.Controls.Add(this.button8, 3, 0);
             this.panNumPad.Controls.Add(this.b0, 0, 4);
             this.panNumPad.Controls.Add(this.bDot, 2, 4);
-            this.panNumPad.Controls.Add(this.bResult, 2, 3);
+            this.panNumPad.Controls.Add(this.bResult, 3, 3);
             this.panNumPad.Controls.Add(this.b3, 2, 3);
             this.panNumPad.Controls.Add(this.b2, 1, 3);
             this.panNumPad.Controls.Add(this.b1, 0, 3);
