@@ -3,10 +3,18 @@ using System.Windows.Forms;
 
 namespace OutFit
 {
-    // SKELETON: to be written (issue 2)
     public partial class About : Form
     {
-        public About() { }
-        public void ShowHide() { }
+        public About()
+        {
+            InitializeComponent();
+            lName.Text = cLocalization.resources["MainForm1"] + cBase.ProgramVersion;
+            llSite.Text = cBase.WEBSite;
+        }
+
+        private void llSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start(cBase.WEBSite);
+        }
     }
 }
