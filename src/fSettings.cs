@@ -112,6 +112,8 @@ namespace OutFit
         /// </summary>
         private void FillKeysArray()
         {
+            aKeys.Clear();
+            aMods.Clear();
             aKeys.Add(cBase.KeyboardSettings.HK_ShowHideNoteList);
             aKeys.Add(cBase.KeyboardSettings.HK_ShowHideCalculator);
             aKeys.Add(cBase.KeyboardSettings.HK_NewNote);
