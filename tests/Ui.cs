@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -68,6 +71,66 @@ namespace OutFit.Tests
             FieldInfo f = t.GetField(name, b);
             if (f != null) return f.GetValue(o);
             return t.GetProperty(name, b).GetValue(o, null);
+        }
+
+        /// <summary>
+        /// Runs code that opens modal dialogs (on the UI thread); each dialog that comes up, a MessageBox too,
+        /// is handed to answer, which must close it.
+        /// </summary>
+        public static void Modal(Action open, Action<Form> answer)
+        {
+            Run(() =>
+            {
+                HashSet<Form> seen = new HashSet<Form>();
+                Exception error = null;
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.Modal && f.Visible && seen.Add(f)) // answered outside the tick, so that the timer goes on while it works
+                            marshal.BeginInvoke((MethodInvoker)delegate
+                            {
+                                try { answer(f); }
+                                catch (Exception x) { error = error ?? x; f.Close(); }
+                            });
+                };
+                t.Start();
+                try { open(); }
+                finally { t.Dispose(); }
+                if (error != null) throw error;
+            });
+        }
+
+        static Lazy<fMainForm> main = new Lazy<fMainForm>(StartMain);
+        /// <summary>What each dialog that came up while Main started showed: its name and its visible buttons.</summary>
+        public static List<string> StartDialogs = new List<string>();
+
+        /// <summary>
+        /// The program's one fMainForm (it takes a named mutex, so only the first in a process initializes),
+        /// started as a first start: no data file when cBase's static constructor runs (run again here,
+        /// as a new process would). Its dialogs are answered by their OK button. Closed by its own
+        /// "Закрыть" when the test run ends, which also ends its event thread.
+        /// </summary>
+        public static fMainForm Main { get { return main.Value; } }
+
+        static fMainForm StartMain()
+        {
+            fMainForm m = null;
+            Run(() =>
+            {
+                File.Delete(cBase.DataPath);
+                typeof(cBase).TypeInitializer.Invoke(null, null);
+            });
+            Modal(() => { m = new fMainForm(); }, f =>
+            {
+                StartDialogs.Add(f.Name + ": " + string.Join(",", f.Controls.OfType<Button>().Where(b => b.Visible).Select(b => b.Name)));
+                ((IButtonControl)f.AcceptButton).PerformClick();
+            });
+            Run(() => m.Show());
+            EventHandler close = (s, e) => Run(() => Call(m, "закрытьToolStripMenuItem_Click", null, EventArgs.Empty));
+            AppDomain.CurrentDomain.DomainUnload += close;
+            AppDomain.CurrentDomain.ProcessExit += close;
+            return m;
         }
 
         public static object Call(object o, string name, params object[] args)

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace OutFit.Tests
+{
+    public class MainFormTests
+    {
+        static string Setting(string table, string column)
+        {
+            return XDocument.Parse(File.ReadAllText(cBase.DataPath)).Root.Element(table).Element(column).Value;
+        }
+
+        static void Click(Form f, string button) { ((Button)Ui.Get(f, button)).PerformClick(); }
+
+        // Opens the settings dialog from the toolbar as the user does; answer handles it and every message box
+        // it shows (those are recorded as their text and closed).
+        static List<string> Settings(Action<Form> answer)
+        {
+            List<string> boxes = new List<string>();
+            fMainForm m = Ui.Main;
+            Ui.Modal(() => Ui.Call(m, "toolStripButton2_Click", null, EventArgs.Empty), f =>
+            {
+                if (f is fSettings) { answer(f); return; }
+                boxes.Add((string)Ui.Get(f, "msgbox_text"));
+                f.Close();
+            });
+            return boxes;
+        }
+
+        [Fact]
+        public void FirstStartWritesDefaultsAndAsksForSettings()
+        {
+            fMainForm m = Ui.Main;
+            Assert.False(m.AlreadyRun);
+            Assert.Equal(new[] { "fSettings: bOk" }, Ui.StartDialogs); // the dialog came up with no Cancel
+            Assert.Equal(((uint)Keys.Pause).ToString(), Setting("KeySettings", "HK_ShowHideCalculator"));
+            Assert.False(Ui.Run(() => m.Visible)); // the window hides after its first show: the program lives in the tray
+            Assert.True(((NotifyIcon)Ui.Get(m, "notifyIcon1")).Visible);
+            // its hotkeys are registered: the calculator's Pause is taken
+            List<string> refused = new List<string>();
+            Ui.Modal(() => new cHotKey().RegisterHotKey(Keys.Pause, KeyModifiers.None, delegate { }), f => { refused.Add(f.Text); f.Close(); });
+            Assert.Single(refused);
+        }
+
+        [Fact]
+        public void LaterStartLoadsSettingsWithoutDialog()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "outfit-" + Guid.NewGuid().ToString("N"));
+            Func<Process> start = () =>
+            {
+                ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + typeof(fMainForm).Assembly.Location + "\"")
+                { UseShellExecute = false, RedirectStandardError = true };
+                si.EnvironmentVariables["HOME"] = home;
+                si.EnvironmentVariables["XDG_DATA_HOME"] = home + "/.local/share";
+                si.EnvironmentVariables["XDG_CONFIG_HOME"] = home + "/.config";
+                return Process.Start(si);
+            };
+            Func<string[]> data = () => Directory.Exists(home) ? Directory.GetFiles(home, "Data_*.xml", SearchOption.AllDirectories) : new string[0];
+            // a first start writes the defaults, then waits in the settings dialog
+            using (Process p = start())
+            {
+                for (int i = 0; i < 200 && data().Length == 0; i++) Thread.Sleep(100);
+                p.Kill();
+            }
+            string file = Assert.Single(data());
+            string saved = File.ReadAllText(file).Replace("<Language>RU</Language>", "<Language>EN</Language>");
+            File.WriteAllText(file, saved);
+            // a later start loads them: it keeps running and does not write the defaults over them
+            using (Process p = start())
+            {
+                Thread.Sleep(6000);
+                Assert.False(p.HasExited, p.HasExited ? p.StandardError.ReadToEnd() : "");
+                p.Kill();
+            }
+            Assert.Equal(saved, File.ReadAllText(file));
+            Directory.Delete(home, true);
+        }
+
+        [Fact]
+        public void SettingsOkSavesAndCancelKeeps()
+        {
+            bool tips = Ui.Run(() => cBase.ShowTipsOnStartup);
+            // Cancel drops a changed option and a cleared hotkey
+            Settings(f =>
+            {
+                ((CheckBox)Ui.Get(f, "chkShowTipsOnStartup")).Checked = !tips;
+                ((CheckBox)Ui.Get(f, "chkHK_Loupe")).Checked = false;
+                Click(f, "bCancel");
+            });
+            Assert.Equal(tips, Ui.Run(() => cBase.ShowTipsOnStartup));
+            // OK saves to the data file; the hotkey cleared in the cancelled dialog stays as it was
+            Settings(f =>
+            {
+                ((CheckBox)Ui.Get(f, "chkShowTipsOnStartup")).Checked = !tips;
+                Click(f, "bOk");
+            });
+            Assert.Equal((!tips).ToString(), Setting("CommonSettings", "ShowTipsOnStartup"));
+            Assert.Equal(((uint)Keys.F12).ToString(), Setting("KeySettings", "HK_Loupe"));
+            Assert.Equal(((uint)KeyModifiers.Control).ToString(), Setting("KeySettings", "HM_Loupe"));
+        }
+
+        [Fact]
+        public void AccountWithoutPasswordIsRejected()
+        {
+            int accounts = -1;
+            List<string> boxes = Settings(f =>
+            {
+                ((TabControl)Ui.Get(f, "tabControl1")).SelectedIndex = 1;
+                Click(f, "bAdd");
+                ((TextBox)Ui.Get(f, "tbServer")).Text = "127.0.0.1";
+                ((TextBox)Ui.Get(f, "tbLogin")).Text = "alice@example.test";
+                Click(f, "bApplyAcc");
+                accounts = ((ListView)Ui.Get(f, "lvAccs")).Items.Count;
+                Click(f, "bCancel");
+            });
+            Assert.Equal(new[] { "Пароль не может быть пустым." }, boxes);
+            Assert.Equal(0, accounts);
+        }
+
+        [Fact]
+        public void LanguageSwitchesScreensAndIsSaved()
+        {
+            fMainForm m = Ui.Main;
+            fSettings s = (fSettings)Ui.Get(m, "SettingsForm");
+            foreach (string[] c in new[] {
+                new[] { "lngEN_Click", "EN", "OutFit: mailboxes", "Exit", "Login", "Settings", "Mail" },
+                new[] { "lngRU_Click", "RU", "OutFit: почтовые ящики", "Закрыть", "Логин", "Настройки", "Почта" } })
+            {
+                Ui.Run(() => Ui.Call(m, c[0], null, EventArgs.Empty));
+                Assert.Equal(c.Skip(2), Ui.Run(() => new[] { m.Text, ((ToolStripItem)Ui.Get(m, "закрытьToolStripMenuItem")).Text,
+                    ((ListView)Ui.Get(m, "lvMail")).Columns[0].Text, s.Text, ((TabPage)Ui.Get(s, "tabPage2")).Text }));
+                Assert.Equal(c[1], Setting("CommonSettings", "Language"));
+            }
+        }
+    }
+}
