@@ -67,7 +67,7 @@ namespace OutFit.Tests
             // a first start writes the defaults, then waits in the settings dialog
             using (Process p = start())
             {
-                for (int i = 0; i < 200 && data().Length == 0; i++) Thread.Sleep(100);
+                for (int i = 0; i < 200 && !data().Any(f => File.ReadAllText(f).Contains("</Data>")); i++) Thread.Sleep(100);
                 p.Kill();
             }
             string file = Assert.Single(data());
