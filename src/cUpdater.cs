@@ -40,6 +40,7 @@ namespace OutFit
                 FinishCallBack = func;
                 NowChecking = true;
 
+                client.DownloadDataCompleted -= new DownloadDataCompletedEventHandler(CheckUpdateCompleted);
                 client.DownloadDataCompleted += new DownloadDataCompletedEventHandler(CheckUpdateCompleted);
                 client.DownloadDataAsync(new Uri(PROGRAM_VERSION_INFO + "2.13"));
             }
