@@ -5,8 +5,11 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace OutFit.Tests
@@ -75,66 +78,152 @@ namespace OutFit.Tests
 
         static void Run(string file, string args, string input = null)
         {
-            ProcessStartInfo si = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardInput = input != null };
+            ProcessStartInfo si = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             using (Process p = Process.Start(si))
             {
-                if (input != null) { p.StandardInput.Write(input); p.StandardInput.Close(); }
-                p.WaitForExit();   // dovecot's daemon keeps inherited pipes open: its output is not redirected
-                if (p.ExitCode != 0) throw new Exception(file + " " + args + ": exit code " + p.ExitCode);
+                p.StandardInput.Write(input ?? "");
+                p.StandardInput.Close();
+                p.WaitForExit();   // dovecot's daemon keeps the pipes: they are read only when the command failed
+                if (p.ExitCode != 0) throw new Exception(file + " " + args + ": " + p.StandardError.ReadToEnd());
             }
         }
     }
 
-    public class MailTests : IClassFixture<Dovecot>
+    /// <summary>
+    /// Mail checking through the program's own path: the account saved as fSettings saves it, then fMainForm's popTimer
+    /// work (backgroundMailer_DoWork: initAccounts, readMail, getMail) and updateMailList, run on the UI thread.
+    /// </summary>
+    public class MailTests : IClassFixture<Dovecot>, IDisposable
     {
         readonly Dovecot d;
+        readonly fMainForm f = MainForm();
+        readonly string login;
 
         public MailTests(Dovecot d)
         {
             this.d = d;
+            login = d.NewLogin();
             cBase.Language = "RU";
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("ru-RU");
+            Ui.Run(() => Timer.Stop());   // the test makes the ticks itself
+            Ui.WaitFor(() => !Worker.IsBusy);
         }
 
-        static MailAccount Account(int port, string login, string password)
+        public void Dispose()
+        {
+            Save();
+            Ui.Run(() => Timer.Start());
+        }
+
+        static fMainForm main;
+        static fMainForm MainForm()
+        {
+            if (main == null)
+                main = Ui.Run(() => { cBase.NeedSet = false; cBase.ShowTipsOnStartup = false; cBase.CheckUpdates = false; return new fMainForm(); });
+            return main;
+        }
+
+        System.Windows.Forms.Timer Timer { get { return (System.Windows.Forms.Timer)Ui.Get(f, "popTimer"); } }
+        System.ComponentModel.BackgroundWorker Worker { get { return (System.ComponentModel.BackgroundWorker)Ui.Get(f, "backgroundMailer"); } }
+
+        MailAccount Account(int port, string password)
         {
             return new MailAccount { Server = "127.0.0.1", Port = port, SSL = false, Login = login, Password = password, Address = "http://mail.example/inbox", Interval = 1 };
         }
 
-        [Fact]
-        public void ReadsUnseenLetters()
+        /// <summary>As fSettings.SaveSettings: the accounts into cBase, the data file, then fMainForm re-reads them.</summary>
+        void Save(params MailAccount[] accounts)
         {
-            string login = d.NewLogin();
-            d.Letter(login, "Bob <bob@example.test>", "Первое");
-            MailAccount a = Account(d.Port, login, Dovecot.Secret);
-            Assert.True(a.init(), a.error);
-            List<DictionaryEntry> news = a.readMail();
-            Assert.Single(news);
-            cPopupMessage p = a.getMail((string)news[0].Key, (UInt32)news[0].Value);
-            Console.WriteLine(p.Title + "|" + a.lastUnread.From);
-            Assert.Equal("Первое", p.Message);
-            Assert.Equal("http://mail.example/inbox", p.Href);
-            d.Letter(login, "Carol <carol@example.test>", "Второе");
-            d.Letter(login, "Dan <dan@example.test>", "Третье");
-            Assert.Equal(2, a.readMail().Count);
-            Assert.Equal(3, a.messages.Count);
-            Assert.Equal("Третье", a.lastUnread.Subject);
-            d.Seen(login, 3);
-            Assert.Empty(a.readMail());
-            Assert.Equal(2, a.messages.Count);
-            Assert.Equal("Второе", a.lastUnread.Subject);
+            cBase.ClearMailAccounts();
+            foreach (MailAccount a in accounts) cBase.AddMailAccount(a);
+            cBase.SaveData();
+            f.needUpdateAccounts = true;
+        }
+
+        /// <summary>One popTimer tick with its mail work done; the popups it gives.</summary>
+        List<cPopupMessage> Tick()
+        {
+            return Ui.Run(() =>
+            {
+                typeof(fMainForm).GetField("popupMessages", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new List<cPopupMessage>());
+                typeof(fMainForm).GetField("timerTicks", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, (int)Ui.Get(f, "timerTicks") + 1);
+                Ui.Call(f, "backgroundMailer_DoWork", Worker, null);
+                Ui.Call(f, "updateMailList");
+                return (List<cPopupMessage>)Ui.Get(f, "popupMessages");
+            });
+        }
+
+        string[] Row()
+        {
+            return Ui.Run(() =>
+            {
+                ListViewItem row = ((ListView)Ui.Get(f, "lvMail")).Items.Cast<ListViewItem>().Single(i => i.Text == login);
+                return row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+            });
         }
 
         [Fact]
-        public void InitFails()
+        public void ChecksMail()
         {
-            MailAccount a = Account(d.Port, d.NewLogin(), "wrong");
-            Assert.False(a.init());
+            d.Letter(login, "Bob <bob@example.test>", "Первое");
+            Save(Account(d.Port, Dovecot.Secret));
+            cPopupMessage p = Assert.Single(Tick());
+            Assert.Equal(new[] { "\"Bob\" <bob@example.test>", "Первое", login, "http://mail.example/inbox" }, new[] { p.Title, p.Message, p.Mailbox, p.Href });
+            Assert.Equal(new[] { login, "127.0.0.1:" + d.Port, "1", "Первое", "\"Bob\" <bob@example.test>" }, Row());
+
+            d.Letter(login, "Carol <carol@example.test>", "Второе");
+            Assert.Equal("Второе", Assert.Single(Tick()).Message);
+            Assert.Equal(new[] { "2", "Второе" }, Row().Skip(2).Take(2));
+
+            d.Seen(login, 2);   // read on the server
+            Assert.Empty(Tick());
+            Assert.Equal(new[] { "1", "Первое" }, Row().Skip(2).Take(2));
+        }
+
+        [Theory]
+        [InlineData(2, "У вас 2 непрочитанных сообщения")]
+        [InlineData(5, "У вас 5 непрочитанных сообщений")]
+        [InlineData(21, "У вас 21 непрочитанное сообщение")]
+        public void SeveralNewLetters(int n, string text)
+        {
+            for (int i = 1; i <= n; i++) d.Letter(login, "Bob <bob@example.test>", "Письмо " + i);
+            Save(Account(d.Port, Dovecot.Secret));
+            cPopupMessage p = Assert.Single(Tick());
+            Assert.Equal(new[] { login, text }, new[] { p.Title, p.Message });
+            Assert.Equal(new[] { n.ToString(), "Письмо " + n }, Row().Skip(2).Take(2));
+        }
+
+        [Theory]
+        [InlineData(true, "Authentication failed.")]   // wrong password
+        [InlineData(false, "Connection refused")]      // server down
+        public void ConnectionFails(bool serverUp, string error)
+        {
+            Save(serverUp ? Account(d.Port, "wrong") : Account(Dovecot.FreePort(), Dovecot.Secret));
+            f.errorNotifyCounter = 0;
+            Assert.Empty(Tick());
+            MailAccount a = Assert.Single((List<MailAccount>)Ui.Get(f, "accounts"));
             Assert.Null(a.client);
-            Assert.Equal("Authentication failed.", a.error);
-            MailAccount down = Account(Dovecot.FreePort(), d.NewLogin(), Dovecot.Secret);
-            Assert.False(down.init());
-            Assert.Contains("refused", down.error);
+            Assert.Contains(error, a.error);
+            Assert.Equal(1800, f.errorNotifyCounter);   // the "Ошибка соединения" balloon was shown
+            Assert.Equal(new[] { login, "127.0.0.1:" + a.Port, "0", "", "" }, Row());
+        }
+
+        [Fact]
+        public void SettingsKeepMailAccount()
+        {
+            string file = Path.GetTempFileName();
+            MailAccount a = Account(1143, "пароль");
+            a.SSL = true;
+            cBase.ClearMailAccounts();
+            cBase.AddMailAccount(a);
+            cBase.SaveData(file);
+            cBase.ClearMailAccounts();
+            Assert.True(cBase.LoadData(file));
+            Assert.DoesNotContain("пароль", File.ReadAllText(file));
+            File.Delete(file);
+            MailAccount b = Assert.Single(cBase.GetMailAccounts());
+            Assert.Equal(new object[] { "127.0.0.1", 1143, true, login, "пароль", "http://mail.example/inbox", 1 },
+                new object[] { b.Server, b.Port, b.SSL, b.Login, b.Password, b.Address, b.Interval });
         }
     }
 }
