@@ -96,7 +96,7 @@ namespace OutFit.Tests
     public class MailTests : IClassFixture<Dovecot>, IDisposable
     {
         readonly Dovecot d;
-        readonly fMainForm f = MainForm();
+        readonly fMainForm f = Ui.Main;
         readonly string login;
 
         public MailTests(Dovecot d)
@@ -113,14 +113,6 @@ namespace OutFit.Tests
         {
             Save();
             Ui.Run(() => Timer.Start());
-        }
-
-        static fMainForm main;
-        static fMainForm MainForm()
-        {
-            if (main == null)
-                main = Ui.Run(() => { cBase.NeedSet = false; cBase.ShowTipsOnStartup = false; cBase.CheckUpdates = false; return new fMainForm(); });
-            return main;
         }
 
         System.Windows.Forms.Timer Timer { get { return (System.Windows.Forms.Timer)Ui.Get(f, "popTimer"); } }
@@ -206,6 +198,8 @@ namespace OutFit.Tests
             Assert.Contains(error, a.error);
             Assert.Equal(1800, f.errorNotifyCounter);   // the "Ошибка соединения" balloon was shown
             Assert.Equal(new[] { login, "127.0.0.1:" + a.Port, "0", "", "" }, Row());
+            // the balloon goes down with the tray icon: Mono fails at exit when it finalizes a NotifyIcon with its balloon up
+            Ui.Run(() => { NotifyIcon n = (NotifyIcon)Ui.Get(f, "notifyIcon1"); n.Visible = false; n.Visible = true; });
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -41,6 +42,8 @@ namespace OutFit.Tests
             }
             try
             {
+                WebClient client = (WebClient)typeof(cUpdater).GetField("client", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                for (int i = 0; i < 200 && client.IsBusy; i++) Thread.Sleep(50);   // the check of the program's start
                 List<string> answers = new List<string>();
                 cUpdater.CheckUpdates(text => { lock (answers) answers.Add(text); });
                 for (int i = 0; i < 200 && answers.Count == 0; i++) Thread.Sleep(50);
