@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace OutFit.Tests
@@ -42,8 +43,12 @@ namespace OutFit.Tests
             }
             try
             {
+                // the program's start (Ui.Main) checks too and may still wait for a name server: its check is cancelled
+                // and its answer, which goes to the UI thread, let by before this check begins
                 WebClient client = (WebClient)typeof(cUpdater).GetField("client", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                for (int i = 0; i < 200 && client.IsBusy; i++) Thread.Sleep(50);   // the check of the program's start
+                if (client.IsBusy) client.CancelAsync();
+                Ui.WaitFor(() => !client.IsBusy, 60000);
+                Ui.Run(() => Application.DoEvents());
                 List<string> answers = new List<string>();
                 cUpdater.CheckUpdates(text => { lock (answers) answers.Add(text); });
                 for (int i = 0; i < 200 && answers.Count == 0; i++) Thread.Sleep(50);
