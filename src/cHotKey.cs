@@ -59,8 +59,6 @@ namespace OutFit
         /// </summary>
         public void RegisterHotKey(Keys key, KeyModifiers mod, EventHandler handler)
         {
-            if (key == Keys.None && mod == KeyModifiers.None)
-                return;
             if (Window == null)
             {
                 Window = new cHotKeyWindow();
@@ -69,13 +67,15 @@ namespace OutFit
                 cp.Caption = ""; // Mono (X11) не создаёт окно без заголовка
                 Window.CreateHandle(cp);
             }
-            // Отклонённое сочетание тоже запоминается, чтобы ReRegister мог заменить его другим
+            // Отклонённое и пустое сочетания тоже запоминаются, чтобы ReRegister мог заменить их другим
             cHotKeyItem item = new cHotKeyItem();
             item.Id = ++LastId;
             item.Key = key;
             item.Mod = mod;
             item.Handler = handler;
             aItems.Add(item);
+            if (key == Keys.None && mod == KeyModifiers.None)
+                return;
             if (!RegisterHotKey(Window.Handle, item.Id, (uint)mod, (uint)key))
             {
                 MessageBox.Show(cLocalization.resources["Горячая клавиша "] + (mod == KeyModifiers.None ? "" : ModToString(mod) + " + ") + key.ToString() + cLocalization.resources["hotkey already used"],

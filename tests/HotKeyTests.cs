@@ -62,10 +62,14 @@ namespace OutFit.Tests
             Assert.Empty(Boxes(() => new cHotKey().RegisterHotKey(Keys.F14, KeyModifiers.Shift, delegate { })));
             Assert.Single(Boxes(() => new cHotKey().RegisterHotKey(Keys.F15, KeyModifiers.Shift, delegate { })));
 
-            // WM_HOTKEY as Windows sends it to the hotkey window: only the new id calls the handler
+            // a hotkey cleared in settings and set again later gets its handler back
+            hk.ReRegister(Keys.F15, KeyModifiers.Shift, Keys.None, KeyModifiers.None);   // id 3
+            hk.ReRegister(Keys.None, KeyModifiers.None, Keys.F16, KeyModifiers.Shift);   // id 4
+
+            // WM_HOTKEY as Windows sends it to the hotkey window: only the newest id calls the handler
             var window = (NativeWindow)typeof(cHotKey).GetField("Window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(hk);
             var wndProc = window.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (int id in new[] { 1, 2 })
+            foreach (int id in new[] { 1, 2, 3, 4 })
                 wndProc.Invoke(window, new object[] { Message.Create(window.Handle, 0x0312, (IntPtr)id, IntPtr.Zero) });
             Assert.Equal(1, calls);
         }
