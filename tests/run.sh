@@ -12,4 +12,4 @@ export XDG_DATA_HOME="$HOME/.local/share" XDG_CONFIG_HOME="$HOME/.config"
 export LANG=C.UTF-8
 # the program finds its icons beside the exe it runs in (Application.StartupPath): run the runner from the test output
 cp "$(dirname "$RUNNER")"/xunit.console.exe* "$(dirname "$RUNNER")"/xunit.runner.*.dll bin/Debug/net48/
-xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/Debug/net48/xunit.console.exe bin/Debug/net48/OutFit.Tests.dll "$@"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/Debug/net48/xunit.console.exe bin/Debug/net48/OutFit.Tests.exe "$@"

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace OutFit.Tests
+{
+    /// <summary>
+    /// The jobs that only the program's start reaches or that end it, each in a run of the program of its own:
+    /// the test assembly (built as an exe) is started as a new process with a new settings folder and the name
+    /// of a user below; it runs the program's own Main, and a timer on the program's UI thread hands that user
+    /// the open forms. What the user sees goes to the output.
+    /// </summary>
+    public class StartAndExitTests
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Action<List<Form>> user = (Action<List<Form>>)Delegate.CreateDelegate(typeof(Action<List<Form>>), typeof(StartAndExitTests), args[0]);
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += delegate { user(Application.OpenForms.Cast<Form>().ToList()); };
+            EventHandler start = null;
+            start = delegate { Application.Idle -= start; t.Start(); }; // once the program's first message loop runs
+            Application.Idle += start;
+            typeof(fMainForm).Assembly.EntryPoint.Invoke(null, null);
+            Console.WriteLine("ended");
+        }
+
+        // starts the run and hands back its output and the value of a setting in its data file when it has ended
+        static string[] Run(string user, string setting, out string saved)
+        {
+            string home = Path.Combine(Path.GetTempPath(), "outfit-" + Guid.NewGuid().ToString("N"));
+            ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + typeof(StartAndExitTests).Assembly.Location + "\" " + user)
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            si.EnvironmentVariables["HOME"] = home;
+            si.EnvironmentVariables["XDG_DATA_HOME"] = home + "/.local/share";
+            si.EnvironmentVariables["XDG_CONFIG_HOME"] = home + "/.config";
+            using (Process p = Process.Start(si))
+            {
+                var output = p.StandardOutput.ReadToEndAsync();
+                bool ended = p.WaitForExit(60000);
+                if (!ended) p.Kill();
+                Assert.True(ended, "the program did not end: " + output.Result);
+                saved = Saved(Directory.GetFiles(home, "Data_*.xml", SearchOption.AllDirectories).Single(), setting);
+                Directory.Delete(home, true);
+                return output.Result.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
+        static string Saved(string file, string setting)
+        {
+            return XDocument.Load(file).Root.Element("CommonSettings").Element(setting).Value;
+        }
+
+        // the first start's settings dialog: the user sets the options and presses OK (no update check: no network here)
+        static bool FirstStart(List<Form> open, bool tips)
+        {
+            fSettings s = open.OfType<fSettings>().FirstOrDefault(f => f.Visible);
+            if (s == null) return false;
+            ((CheckBox)Ui.Get(s, "chkShowTipsOnStartup")).Checked = tips;
+            ((CheckBox)Ui.Get(s, "chkCheckUpdates")).Checked = false;
+            ((Button)Ui.Get(s, "bOk")).PerformClick();
+            return true;
+        }
+
+        static void End(List<Form> open)
+        {
+            Ui.Call(open.OfType<fMainForm>().Single(), "закрытьToolStripMenuItem_Click", null, EventArgs.Empty);
+        }
+
+        static void TipsUser(List<Form> open)
+        {
+            if (FirstStart(open, true)) return;
+            fTips tips = open.OfType<fTips>().FirstOrDefault(f => f.Visible);
+            if (tips == null)
+            {
+                if (open.OfType<fMainForm>().Any()) End(open);
+                return;
+            }
+            Label tip = (Label)Ui.Get(tips, "lTip");
+            string first = tip.Text;
+            ((Button)Ui.Get(tips, "bNext")).PerformClick();
+            // both are tips of cLocalization, and "Next" showed another one
+            Console.WriteLine("tips: " + cLocalization.resources.Where(r => r.Key.StartsWith("tip")).Count(r => r.Value == first || r.Value == tip.Text));
+            ((CheckBox)Ui.Get(tips, "chkShowTipsOnStartup")).Checked = false;
+            tips.Close();
+            Console.WriteLine("saved " + Saved(cBase.DataPath, "ShowTipsOnStartup"));
+        }
+
+        [Fact]
+        public void TipsShowAtStartAndNextAndTurnOff()
+        {
+            string saved;
+            string[] output = Run("TipsUser", "ShowTipsOnStartup", out saved);
+            Assert.Equal(new[] { "tips: 2", "saved False", "ended" }, output);
+            Assert.Equal("False", saved);
+        }
+
+        static int closes;
+        static void HideAndExitUser(List<Form> open)
+        {
+            if (FirstStart(open, false)) return;
+            fMainForm m = open.OfType<fMainForm>().FirstOrDefault();
+            if (m == null) return;
+            if (closes++ == 0)
+            {
+                // the tray icon's left click shows the window; the user closes it
+                Ui.Call(m, "notifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                m.Focus();
+                m.Close();
+                Console.WriteLine("closed: visible " + m.Visible + ", disposed " + m.IsDisposed);
+                return;
+            }
+            cBase.Language = "EN"; // changed and not saved yet
+            End(open);
+        }
+
+        [Fact]
+        public void CloseHidesAndTrayExitSavesAndEnds()
+        {
+            string saved;
+            Assert.Equal(new[] { "closed: visible False, disposed False", "ended" }, Run("HideAndExitUser", "Language", out saved));
+            Assert.Equal("EN", saved);
+        }
+    }
+}
