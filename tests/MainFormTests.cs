@@ -55,11 +55,8 @@ namespace OutFit.Tests
             string home = Path.Combine(Path.GetTempPath(), "outfit-" + Guid.NewGuid().ToString("N"));
             Func<Process> start = () =>
             {
-                ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + typeof(fMainForm).Assembly.Location + "\"")
-                { UseShellExecute = false, RedirectStandardError = true };
-                si.EnvironmentVariables["HOME"] = home;
-                si.EnvironmentVariables["XDG_DATA_HOME"] = home + "/.local/share";
-                si.EnvironmentVariables["XDG_CONFIG_HOME"] = home + "/.config";
+                ProcessStartInfo si = Ui.InHome(home, typeof(fMainForm).Assembly);
+                si.RedirectStandardError = true;
                 return Process.Start(si);
             };
             Func<string[]> data = () => Directory.Exists(home) ? Directory.GetFiles(home, "Data_*.xml", SearchOption.AllDirectories) : new string[0];

@@ -34,11 +34,8 @@ namespace OutFit.Tests
         static string[] Run(string user, string setting, out string saved)
         {
             string home = Path.Combine(Path.GetTempPath(), "outfit-" + Guid.NewGuid().ToString("N"));
-            ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + typeof(StartAndExitTests).Assembly.Location + "\" " + user)
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            si.EnvironmentVariables["HOME"] = home;
-            si.EnvironmentVariables["XDG_DATA_HOME"] = home + "/.local/share";
-            si.EnvironmentVariables["XDG_CONFIG_HOME"] = home + "/.config";
+            ProcessStartInfo si = Ui.InHome(home, typeof(StartAndExitTests).Assembly, user);
+            si.RedirectStandardOutput = true;
             using (Process p = Process.Start(si))
             {
                 var output = p.StandardOutput.ReadToEndAsync();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -131,6 +132,16 @@ namespace OutFit.Tests
             AppDomain.CurrentDomain.DomainUnload += close;
             AppDomain.CurrentDomain.ProcessExit += close;
             return m;
+        }
+
+        /// <summary>Starts an exe under mono as a new process whose settings folder (HOME) is home.</summary>
+        public static ProcessStartInfo InHome(string home, Assembly exe, string arguments = "")
+        {
+            ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + exe.Location + "\" " + arguments) { UseShellExecute = false };
+            si.EnvironmentVariables["HOME"] = home;
+            si.EnvironmentVariables["XDG_DATA_HOME"] = home + "/.local/share";
+            si.EnvironmentVariables["XDG_CONFIG_HOME"] = home + "/.config";
+            return si;
         }
 
         public static object Call(object o, string name, params object[] args)
