@@ -308,7 +308,8 @@ namespace OutFit
                     e.Cancel = true;
                     ShowHideList();
                 }
-                EventHandlerThreadNeedRun = false;
+                else
+                    EventHandlerThreadNeedRun = false;
                 cBase.SaveData();
             }
             else

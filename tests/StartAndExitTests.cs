@@ -105,15 +105,20 @@ namespace OutFit.Tests
             if (m == null) return;
             if (closes++ == 0)
             {
-                // the tray icon's left click shows the window; the user closes it
-                Ui.Call(m, "notifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                m.Focus();
-                m.Close();
-                Console.WriteLine("closed: visible " + m.Visible + ", disposed " + m.IsDisposed);
+                CloseToTray(m);
                 return;
             }
             cBase.Language = "EN"; // changed and not saved yet
             End(open);
+        }
+
+        // the tray icon's left click shows the window; the user closes it
+        static void CloseToTray(fMainForm m)
+        {
+            Ui.Call(m, "notifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            m.Focus();
+            m.Close();
+            Console.WriteLine("closed: visible " + m.Visible + ", disposed " + m.IsDisposed);
         }
 
         [Fact]
@@ -122,6 +127,31 @@ namespace OutFit.Tests
             string saved;
             Assert.Equal(new[] { "closed: visible False, disposed False", "ended" }, Run("HideAndExitUser", "Language", out saved));
             Assert.Equal("EN", saved);
+        }
+
+        static int ticks;
+        static void HideAndClosingEventUser(List<Form> open)
+        {
+            if (FirstStart(open, false)) return;
+            fMainForm m = open.OfType<fMainForm>().FirstOrDefault();
+            if (m == null) return;
+            if (ticks == 0)
+                CloseToTray(m);
+            else if (ticks == 1) // another program asks OutFit to close: it sets the named event
+                new System.Threading.Thread(() => System.Threading.EventWaitHandle.OpenExisting("Notebook_Closing_Cymedex").Set()).Start();
+            else if (ticks == 20)
+            {
+                Console.WriteLine("still running");
+                End(open);
+            }
+            ticks++;
+        }
+
+        [Fact]
+        public void ClosingEventEndsTheProgramAfterCloseToTray()
+        {
+            string saved;
+            Assert.Equal(new[] { "closed: visible False, disposed False", "ended" }, Run("HideAndClosingEventUser", "Language", out saved));
         }
     }
 }
