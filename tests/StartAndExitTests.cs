@@ -97,13 +97,13 @@ namespace OutFit.Tests
             Assert.Equal("False", saved);
         }
 
-        static int closes;
+        static int steps; // the user's steps after the first start (each user runs in a process of its own)
         static void HideAndExitUser(List<Form> open)
         {
             if (FirstStart(open, false)) return;
             fMainForm m = open.OfType<fMainForm>().FirstOrDefault();
             if (m == null) return;
-            if (closes++ == 0)
+            if (steps++ == 0)
             {
                 CloseToTray(m);
                 return;
@@ -129,22 +129,21 @@ namespace OutFit.Tests
             Assert.Equal("EN", saved);
         }
 
-        static int ticks;
         static void HideAndClosingEventUser(List<Form> open)
         {
             if (FirstStart(open, false)) return;
             fMainForm m = open.OfType<fMainForm>().FirstOrDefault();
             if (m == null) return;
-            if (ticks == 0)
+            if (steps == 0)
                 CloseToTray(m);
-            else if (ticks == 1) // another program asks OutFit to close: it sets the named event
+            else if (steps == 1) // another program asks OutFit to close: it sets the named event
                 new System.Threading.Thread(() => System.Threading.EventWaitHandle.OpenExisting("Notebook_Closing_Cymedex").Set()).Start();
-            else if (ticks == 20)
+            else if (steps == 20)
             {
                 Console.WriteLine("still running");
                 End(open);
             }
-            ticks++;
+            steps++;
         }
 
         [Fact]
