@@ -100,9 +100,9 @@ namespace OutFit
                 int seconds = totalSeconds % 60;
                 return new TimeSpan(days, hours, minutes, seconds);
             }
-            // TotalSeconds is a double, so a fractional interval is stored with its fraction. The
-            // getter then parses it with Convert.ToInt32.
-            set { Data.Tables["NotesSettings"].Rows[0]["DeleteOldNotesInterval"] = value.TotalSeconds; }
+            // TotalSeconds is a double: only its whole seconds are stored, which the getter parses
+            // with Convert.ToInt32.
+            set { Data.Tables["NotesSettings"].Rows[0]["DeleteOldNotesInterval"] = (int)value.TotalSeconds; }
         }
         /// <summary>
         /// Удалять старые заметки
@@ -305,6 +305,7 @@ namespace OutFit
                     //удаляем запись
                     RegistryKey pkRun = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true);
                     pkRun.DeleteValue("Outfit Organizer", false);
+                    pkRun.Close();
                 }
             }
         }
@@ -328,6 +329,7 @@ namespace OutFit
             Data.Tables.Add("KeySettings");
             Data.Tables.Add("CalculatorSettings");
             Data.Tables.Add("UpdateSettings");
+            Data.Tables.Add("NotesSettings");
             Data.Tables.Add("MailAccounts");
             Data.Tables["MailAccounts"].Columns.Add("Server");
             Data.Tables["MailAccounts"].Columns.Add("Port");
@@ -344,6 +346,7 @@ namespace OutFit
             Data.Tables["KeySettings"].Rows.Add();
             Data.Tables["CalculatorSettings"].Rows.Add();
             Data.Tables["UpdateSettings"].Rows.Add();
+            Data.Tables["NotesSettings"].Rows.Add();
 
             // Column names must match the setting keys used by the properties, the saved XML and
             // LoadData.
@@ -358,6 +361,14 @@ namespace OutFit
             Data.Tables["UpdateSettings"].Columns.Add("DownloadUpdates");
             Data.Tables["UpdateSettings"].Columns.Add("UpdateRestart");
             Data.Tables["UpdateSettings"].Columns.Add("CheckUpdateInterval");
+
+            Data.Tables["NotesSettings"].Columns.Add("ReminderWidth");
+            Data.Tables["NotesSettings"].Columns.Add("ReminderHeight");
+            Data.Tables["NotesSettings"].Columns.Add("DeleteOldNotesInterval");
+            Data.Tables["NotesSettings"].Columns.Add("DeleteOldNotes");
+            Data.Tables["NotesSettings"].Columns.Add("PinByDefault");
+            Data.Tables["NotesSettings"].Columns.Add("RememberOpenNotes");
+            Data.Tables["NotesSettings"].Columns.Add("DefaultColor");
 
             Data.Tables["SoundSettings"].Columns.Add("NoteViewSound");
             Data.Tables["SoundSettings"].Columns.Add("NoteViewSoundOn");
@@ -425,6 +436,14 @@ namespace OutFit
             Data.Tables["UpdateSettings"].Rows[0]["DownloadUpdates"] = true;
             Data.Tables["UpdateSettings"].Rows[0]["UpdateRestart"] = true;
             Data.Tables["UpdateSettings"].Rows[0]["CheckUpdateInterval"] = 10;
+
+            Data.Tables["NotesSettings"].Rows[0]["ReminderWidth"] = 452;
+            Data.Tables["NotesSettings"].Rows[0]["ReminderHeight"] = 354;
+            Data.Tables["NotesSettings"].Rows[0]["DeleteOldNotesInterval"] = 30 * 24 * 3600;
+            Data.Tables["NotesSettings"].Rows[0]["DeleteOldNotes"] = false;
+            Data.Tables["NotesSettings"].Rows[0]["PinByDefault"] = false;
+            Data.Tables["NotesSettings"].Rows[0]["RememberOpenNotes"] = true;
+            Data.Tables["NotesSettings"].Rows[0]["DefaultColor"] = GetColorFromIndex(0).ToArgb();
         }
         /// <summary>
         /// Добавляет почтовую учетную запись
@@ -864,7 +883,7 @@ namespace OutFit
                 {
                     ToolStripMenuItem mi = item as ToolStripMenuItem;
                     resources.ApplyResources(mi, mi.Name);
-                    foreach (ToolStripMenuItem sub in mi.DropDownItems)
+                    foreach (ToolStripItem sub in mi.DropDownItems)
                     {
                         resources.ApplyResources(sub, sub.Name);
                     }
@@ -882,7 +901,7 @@ namespace OutFit
                     // Items in a drop-down button are localized before the button itself.
                     if (ti is ToolStripDropDownButton)
                     {
-                        foreach (ToolStripMenuItem sub in (ti as ToolStripDropDownButton).DropDownItems)
+                        foreach (ToolStripItem sub in (ti as ToolStripDropDownButton).DropDownItems)
                         {
                             resources.ApplyResources(sub, sub.Name);
                         }
@@ -956,10 +975,12 @@ namespace OutFit
             if (ctrl is ContextMenuStrip)
             {
                 // Only menu items and their direct submenu items are localized here.
-                foreach (ToolStripMenuItem i in (ctrl as ContextMenuStrip).Items)
+                foreach (ToolStripItem ti in (ctrl as ContextMenuStrip).Items)
                 {
+                    ToolStripMenuItem i = ti as ToolStripMenuItem;
+                    if (i == null) continue;
                     resman.ApplyResources(i, i.Name);
-                    foreach (ToolStripMenuItem ii in i.DropDownItems)
+                    foreach (ToolStripItem ii in i.DropDownItems)
                     {
                         resman.ApplyResources(ii, ii.Name);
                     }

@@ -300,6 +300,8 @@ namespace OutFit
 
             resourcesRU.Add("Порт должен быть числом.", "Порт должен быть числом.");
             resourcesEN.Add("Порт должен быть числом.", "Port must be a number");
+            resourcesRU.Add("Период проверки должен быть числом.", "Период проверки должен быть числом.");
+            resourcesEN.Add("Период проверки должен быть числом.", "Check period must be a number");
 
             resourcesRU.Add("Вы уверены?", "Вы уверены?");
             resourcesEN.Add("Вы уверены?", "Are you sure?");

@@ -14,7 +14,7 @@ namespace OutFit
         private const string CLIENT_PROGRAM_VERSION = "1.0";
         private const string PROGRAM_VERSION_INFO = "http://updates.example/updater/updater.php?v=";
         private const string PROGRAM_NEWS = "http://updates.example/updater/news.xml";
-        private const string PROGRAM_VERSION_ZIP = "http://updates.example/updater/version.zip";
+        private const string PROGRAM_VERSION_ZIP = "https://updates.example/updater/version.zip";
         private const string UPDATER_EXE = "updater.exe";
         private const string TEMPORARY_FILE = "_newversion.zip";
 
@@ -42,7 +42,7 @@ namespace OutFit
 
                 client.DownloadDataCompleted -= new DownloadDataCompletedEventHandler(CheckUpdateCompleted);
                 client.DownloadDataCompleted += new DownloadDataCompletedEventHandler(CheckUpdateCompleted);
-                client.DownloadDataAsync(new Uri(PROGRAM_VERSION_INFO + "2.13"));
+                client.DownloadDataAsync(new Uri(PROGRAM_VERSION_INFO + cBase.ProgramVersion));
             }
             catch
             {
@@ -80,6 +80,7 @@ namespace OutFit
                 FinishCallBack = func;
                 NowDownloading = true;
 
+                client.DownloadFileCompleted -= new AsyncCompletedEventHandler(DownloadUpdateCompleted);
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadUpdateCompleted);
                 client.DownloadFileAsync(new Uri(PROGRAM_VERSION_ZIP), Application.StartupPath + "\\" + TEMPORARY_FILE);
             }
@@ -165,7 +166,7 @@ namespace OutFit
             if (!archive.Exists) return false;
 
             string updaterPath = Application.StartupPath + "\\" + UPDATER_EXE;
-            string arguments = Application.StartupPath + "\\" + TEMPORARY_FILE + " " + Application.ExecutablePath + " " + Process.GetCurrentProcess().Id;
+            string arguments = "\"" + Application.StartupPath + "\\" + TEMPORARY_FILE + "\" \"" + Application.ExecutablePath + "\" " + Process.GetCurrentProcess().Id;
             ProcessStartInfo info = new ProcessStartInfo(updaterPath, arguments);
             Process.Start(info);
             Application.Exit();

@@ -537,7 +537,7 @@ namespace OutFit
                 if (unread.Count > 1)
                 {
                     string mailMessages = cLocalization.resources["непрочитанных сообщений"];
-                    if ((acc.messages.Count < 5) || (acc.messages.Count > 20))
+                    if ((acc.messages.Count % 100 < 5) || (acc.messages.Count % 100 > 20))
                     {
                         if (acc.messages.Count % 10 == 1)
                             mailMessages = cLocalization.resources["непрочитанное сообщение"];
@@ -583,16 +583,19 @@ namespace OutFit
         {
             if (!mailIcon)
             {
+                notifyIcon1.Icon.Dispose();
                 notifyIcon1.Icon = new Icon(Application.StartupPath + "\\toolicon.ico", 16, 16);
                 return;
             }
             if (mailIconBlink)
             {
+                notifyIcon1.Icon.Dispose();
                 notifyIcon1.Icon = new Icon(Application.StartupPath + "\\toolicon.ico", 16, 16);
                 mailIconBlink = false;
             }
             else
             {
+                notifyIcon1.Icon.Dispose();
                 notifyIcon1.Icon = new Icon(Application.StartupPath + "\\mailicon.ico", 16, 16);
                 mailIconBlink = true;
             }

@@ -430,6 +430,7 @@ namespace OutFit
                 Keys k = frm.resMod;
                 aKeys[Convert.ToInt32(chk.Tag.ToString())] = frm.resKey;
                 aMods[Convert.ToInt32(chk.Tag.ToString())] = ConvertKeyToMod(k);
+                frm.Dispose();
             }
             else
             {
@@ -451,13 +452,14 @@ namespace OutFit
             //Если «-1» - у нас чёрный
             Color color = idx == -1 ? Color.Black : cBase.GetColorFromIndex(idx);
             //Заливаем прямоугольник цветом
-            g.FillRectangle(new SolidBrush(color), r);
+            using (SolidBrush brush = new SolidBrush(color))
+                g.FillRectangle(brush, r);
             //Чтобы не было сливания с фоном, рисуем обводочку
-            g.DrawRectangle(new Pen(Color.Black, 1), r);
+            g.DrawRectangle(Pens.Black, r);
             //У чёрного имени цвета нет, поэтому подставляем его вручную
             string s = idx == -1 ? cLocalization.resources["Black"] : cBase.GetColorNames(idx);
             //Рисуем имя цвета
-            g.DrawString(s, e.Font, new SolidBrush(Color.Black), new Rectangle(r.X + r.Width + 5, r.Y, e.Bounds.Width, e.Bounds.Height));
+            g.DrawString(s, e.Font, Brushes.Black, new Rectangle(r.X + r.Width + 5, r.Y, e.Bounds.Width, e.Bounds.Height));
         }
 
         private void chkCheckUpdates_CheckedChanged(object sender, EventArgs e)
@@ -483,7 +485,7 @@ namespace OutFit
         }
 
         /// <summary>
-        /// Checks run in the order password, server, login, port, so only the first problem is
+        /// Checks run in the order password, server, login, port, interval, so only the first problem is
         /// reported. A login without "@" is allowed only after the user confirms it.
         /// </summary>
         private void bApplyAcc_Click(object sender, EventArgs e)
@@ -507,6 +509,12 @@ namespace OutFit
             if (!Int32.TryParse(tbPort.Text, out port))
             {
                 MessageBox.Show(cLocalization.resources["Порт должен быть числом."]);
+                return;
+            }
+            Int32 interval;
+            if (!Int32.TryParse(tbInterval.Text, out interval))
+            {
+                MessageBox.Show(cLocalization.resources["Период проверки должен быть числом."]);
                 return;
             }
             if (tbLogin.Text.Contains("@") == false)

@@ -104,9 +104,9 @@ namespace OutFit.Tests
         }
 
         [Fact]
-        public void AccountWithoutPasswordIsRejected()
+        public void AccountWithoutPasswordOrWithBadIntervalIsRejected()
         {
-            int accounts = -1;
+            List<int> accounts = new List<int>();
             List<string> boxes = Settings(f =>
             {
                 ((TabControl)Ui.Get(f, "tabControl1")).SelectedIndex = 1;
@@ -114,11 +114,56 @@ namespace OutFit.Tests
                 ((TextBox)Ui.Get(f, "tbServer")).Text = "127.0.0.1";
                 ((TextBox)Ui.Get(f, "tbLogin")).Text = "alice@example.test";
                 Click(f, "bApplyAcc");
-                accounts = ((ListView)Ui.Get(f, "lvAccs")).Items.Count;
+                accounts.Add(((ListView)Ui.Get(f, "lvAccs")).Items.Count);
+                ((TextBox)Ui.Get(f, "tbPassword")).Text = "secret";
+                ((TextBox)Ui.Get(f, "tbInterval")).Text = "";
+                Click(f, "bApplyAcc");
+                accounts.Add(((ListView)Ui.Get(f, "lvAccs")).Items.Count);
                 Click(f, "bCancel");
             });
-            Assert.Equal(new[] { "Пароль не может быть пустым." }, boxes);
-            Assert.Equal(0, accounts);
+            Assert.Equal(new[] { "Пароль не может быть пустым.", "Период проверки должен быть числом." }, boxes);
+            Assert.Equal(new[] { 0, 0 }, accounts);
+        }
+
+        [Fact]
+        public void NotesSettingsAreSavedAndLoaded()
+        {
+            // a data file written with the notes' settings (as the notes of the program write it) loads again
+            string file = Path.GetTempFileName();
+            Ui.Run(() =>
+            {
+                cBase.PinByDefault = true;
+                Assert.True(cBase.SaveData(file));
+                cBase.PinByDefault = false;
+                Assert.True(cBase.LoadData(file));
+                Assert.True(cBase.PinByDefault);
+                cBase.PinByDefault = false;
+            });
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void MenusWithSeparatorsAreLocalized()
+        {
+            // a context menu of a control, a submenu and a status strip's drop-down, each holding a separator
+            Ui.Run(() =>
+            {
+                using (About a = new About())
+                {
+                    ToolStripMenuItem sub = new ToolStripMenuItem { Name = "sub" };
+                    sub.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripMenuItem { Name = "item" }, new ToolStripSeparator() });
+                    ContextMenuStrip menu = new ContextMenuStrip();
+                    menu.Items.AddRange(new ToolStripItem[] { sub, new ToolStripSeparator() });
+                    ToolStripDropDownButton button = new ToolStripDropDownButton { Name = "button" };
+                    button.DropDownItems.Add(new ToolStripSeparator());
+                    StatusStrip status = new StatusStrip();
+                    status.Items.Add(button);
+                    a.Controls[0].ContextMenuStrip = menu;
+                    cBase.UpdateUI(a);
+                    cBase.UpdateUI(a, menu);
+                    cBase.UpdateUI(a, status); // none of them throws
+                }
+            });
         }
 
         [Fact]

@@ -30,11 +30,13 @@ namespace OutFit.Tests
             Console.WriteLine("ended");
         }
 
-        // starts the run and hands back its output and the value of a setting in its data file when it has ended
-        static string[] Run(string user, string setting, out string saved)
+        // starts the run (from the folder dir, when given) and hands back its output and the value of a setting
+        // in its data file when it has ended
+        static string[] Run(string user, string setting, out string saved, string dir = null)
         {
             string home = Path.Combine(Path.GetTempPath(), "outfit-" + Guid.NewGuid().ToString("N"));
             ProcessStartInfo si = Ui.InHome(home, typeof(StartAndExitTests).Assembly, user);
+            if (dir != null) si.Arguments = "\"" + Path.Combine(dir, Path.GetFileName(typeof(StartAndExitTests).Assembly.Location)) + "\" " + user;
             si.RedirectStandardOutput = true;
             using (Process p = Process.Start(si))
             {
@@ -127,6 +129,32 @@ namespace OutFit.Tests
             string saved;
             Assert.Equal(new[] { "closed: visible False, disposed False", "ended" }, Run("HideAndExitUser", "Language", out saved));
             Assert.Equal("EN", saved);
+        }
+
+        static void UpdateInstallUser(List<Form> open)
+        {
+            if (!FirstStart(open, false))
+                Console.WriteLine("installing: " + cUpdater.CheckDownloadedUpdates());
+        }
+
+        [Fact]
+        public void DownloadedUpdateIsHandedToTheUpdaterAndEnds()
+        {
+            // the program runs from a folder whose name has a space; the update lies beside it, and the updater
+            // there writes down the arguments it gets
+            string dir = Path.Combine(Path.GetTempPath(), "outfit " + Guid.NewGuid().ToString("N"));
+            Process.Start("cp", "-rs \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + dir + "\"").WaitForExit();
+            File.WriteAllText(Path.Combine(dir, "_newversion.zip"), "");
+            File.WriteAllText(Path.Combine(dir, "updater.exe"), "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$(dirname \"$0\")/args\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(dir, "updater.exe") + "\"").WaitForExit();
+            string saved;
+            Assert.Equal(new[] { "installing: True", "ended" }, Run("UpdateInstallUser", "Language", out saved, dir));
+            for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "args")); i++) System.Threading.Thread.Sleep(100);
+            string[] args = File.ReadAllLines(Path.Combine(dir, "args"));
+            Assert.Equal(3, args.Length);
+            Assert.Equal(Path.Combine(dir, "_newversion.zip"), args[0].Replace('\\', '/'));
+            Assert.Equal(Path.Combine(dir, Path.GetFileName(typeof(StartAndExitTests).Assembly.Location)), args[1]);
+            Directory.Delete(dir, true);
         }
 
         static void HideAndClosingEventUser(List<Form> open)
