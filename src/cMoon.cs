@@ -350,7 +350,9 @@ namespace OutFit
             set 
             {
                 _Date = value;
-                double YY = 1.0 * _Date.Year + 1.0 * _Date.DayOfYear / 365.25;
+                // YY is the lunation count: synodic months since the mean new moon of JDE 2451550.09766
+                // (2000 Jan 6); the Julian day of the date is its OLE date plus 2415018.5.
+                double YY = (_Date.ToOADate() + 2415018.5 - 2451550.09766) / 29.530588861;
                 double k = YY / 1236.85;
                 double k2 = k * k;
                 double k3 = k2 * k;
