@@ -325,7 +325,7 @@ namespace OutFit
                 DI = 60.4 - 3.3 * Math.Cos(Q) - 0.6 * Math.Cos(2.0 * AL - Q) - 0.50 * Math.Cos(2.0 * AL);
                 double F = 2 * Math.PI * normalize((julian - 2451565.2) / 27.212220817);
                 LA = 5.1 * Math.Sin(F);
-                double Z = normalize((julian - 2451553.8) / 27.321582241);
+                double Z = normalize((julian - 2451555.8) / 27.321582241);
                 // Mean longitude from the sidereal cycle plus three periodic corrections, in
                 // degrees.
                 LO = 360 * Z + 6.3 * Math.Sin(Q) + 1.3 * Math.Sin(2 * AL - Q) + 0.7 * Math.Sin(2 * AL);

@@ -8,7 +8,7 @@ namespace OutFit.Tests
     public class NotesTests
     {
         [Fact]
-        public void MoonAgeOfKnownNewAndFullMoons()
+        public void MoonAgeAndSignOfKnownNewAndFullMoons()
         {
             // rcMoonImages has no resources in this build, so the moon is made without its images
             cMoon moon = (cMoon)FormatterServices.GetUninitializedObject(typeof(cMoon));
@@ -16,6 +16,9 @@ namespace OutFit.Tests
             Assert.True(moon.AG < 1 || moon.AG > 28.5, "age at new moon " + moon.AG);
             moon.Date2_ = new DateTime(2024, 9, 18, 2, 34, 0);     // the full moon of the partial lunar eclipse
             Assert.InRange(moon.AG, 13.8, 15.8);
+            // at that new moon the moon stood with the sun at about 19 degrees of longitude, in Pisces
+            moon.Date = new DateTime(2024, 4, 8);
+            Assert.Equal(cMoon.tZodiac.Pisces, moon.Zodiac);
         }
     }
 }
