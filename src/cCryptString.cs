@@ -88,7 +88,7 @@ namespace OutFit
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Value.GetHashCode();
         }
 
     }

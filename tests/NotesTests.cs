@@ -20,5 +20,13 @@ namespace OutFit.Tests
             moon.Date = new DateTime(2024, 4, 8);
             Assert.Equal(cMoon.tZodiac.Pisces, moon.Zodiac);
         }
+
+        [Fact]
+        public void EqualNoteTextsAreOneKey()
+        {
+            HashSet<cCryptString> texts = new HashSet<cCryptString> { new cCryptString("Купить хлеб"), new cCryptString("Купить хлеб") };
+            Assert.Single(texts);
+            Assert.Contains(new cCryptString("Купить хлеб"), texts);
+        }
     }
 }
