@@ -114,9 +114,9 @@ namespace OutFit
 
             Point[] Points = { P1, P2, P3, P4, P5 };
 
-            // Every vertex is a straight line segment. GraphicsPath requires one type byte per
-            // point, in the same order as Points.
-            PathPointType LP = PathPointType.Line;
+            // The first point starts the figure and every later vertex ends a straight line
+            // segment. GraphicsPath requires one type byte per point, in the same order as Points.
+            PathPointType LP = PathPointType.Start;
             PathPointType LL = PathPointType.Line;
             PathPointType LBL = PathPointType.Line;
             PathPointType LBR = PathPointType.Line;
