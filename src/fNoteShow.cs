@@ -126,7 +126,11 @@ namespace OutFit
 
             GraphicsPath gp = new GraphicsPath(Points, Bytes);
             Region MyRegion = new Region(gp);
+            Region OldRegion = this.Region;
             this.Region = MyRegion;
+            gp.Dispose();
+            if (OldRegion != null)
+                OldRegion.Dispose();
         }
 
         private void SetControlAp(Panel c) /// общие свойства 
@@ -235,9 +239,9 @@ namespace OutFit
         {
             if (e.Button == MouseButtons.Left)
             {
-                // Any real drag ends the reminding state, the same as closing. A zero offset does
-                // not count.
-                if (e.X != 0 || e.Y != 0)
+                // Any real drag ends the reminding state, the same as closing. A zero drift from the
+                // grab point does not count.
+                if (e.X != LastMousePosition.X || e.Y != LastMousePosition.Y)
                 {
                     cBase.CurrentlyReminding = false;
                 }
