@@ -27,6 +27,7 @@ namespace OutFit
 		private void SetMoonImages()
 		{
 			Font tempFont = new Font(FontFamily.GenericSansSerif, 12, FontStyle.Bold);  
+			this.mCalendar.Month.DateFont.Dispose();
 			this.mCalendar.Month.DateFont = tempFont;
 			this.mCalendar.Month.DateAlign = mcItemAlign.TopLeft;
 
@@ -82,6 +83,7 @@ namespace OutFit
 		private void SetNormalImages()
 		{
 			Font tempFont = new Font(FontFamily.GenericSansSerif, 36, FontStyle.Bold);  
+			mCalendar.Month.DateFont.Dispose();
 			mCalendar.Month.DateFont = tempFont;
 			mCalendar.Month.DateAlign = mcItemAlign.TopRight;
 
@@ -264,7 +266,7 @@ namespace OutFit
 		/// </summary>
 		public void ShowHide()
 		{
-			if (this.WindowState == FormWindowState.Normal)
+			if (this.WindowState != FormWindowState.Minimized)
 			{
 				WindowState = FormWindowState.Minimized;
 				Visible = false;
@@ -338,7 +340,7 @@ namespace OutFit
 			if (aNotes.Count == 1)
 				if (MessageBox.Show(cLocalization.resources["cSureDrop"], cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 					return;
-			if (aNotes.Count > 1)
+			if (aNotes.Count > 0)
 			{
 				// Picks the noun form by count: one form for counts ending in 1 except 11, another
 				// for counts ending in 2 to 4 outside 10 to 20, and cNote1 otherwise. For example
