@@ -114,9 +114,9 @@ namespace OutFit
 
             Point[] Points = { P1, P2, P3, P4, P5 };
 
-            // Every vertex is a straight line segment. GraphicsPath requires one type byte per
-            // point, in the same order as Points.
-            PathPointType LP = PathPointType.Line;
+            // The first point starts the figure and every later vertex ends a straight line
+            // segment. GraphicsPath requires one type byte per point, in the same order as Points.
+            PathPointType LP = PathPointType.Start;
             PathPointType LL = PathPointType.Line;
             PathPointType LBL = PathPointType.Line;
             PathPointType LBR = PathPointType.Line;
@@ -126,7 +126,11 @@ namespace OutFit
 
             GraphicsPath gp = new GraphicsPath(Points, Bytes);
             Region MyRegion = new Region(gp);
+            Region OldRegion = this.Region;
             this.Region = MyRegion;
+            gp.Dispose();
+            if (OldRegion != null)
+                OldRegion.Dispose();
         }
 
         private void SetControlAp(Panel c) /// общие свойства 
@@ -235,9 +239,9 @@ namespace OutFit
         {
             if (e.Button == MouseButtons.Left)
             {
-                // Any real drag ends the reminding state, the same as closing. A zero offset does
-                // not count.
-                if (e.X != 0 || e.Y != 0)
+                // Any real drag ends the reminding state, the same as closing. A zero drift from the
+                // grab point does not count.
+                if (e.X != LastMousePosition.X || e.Y != LastMousePosition.Y)
                 {
                     cBase.CurrentlyReminding = false;
                 }
