@@ -31,8 +31,9 @@ namespace OutFit
         public void Lock()
         {
             if (Locked) throw new Exception("Bitmap already locked");
-            bmpData = bitmap.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.ReadWrite, bitmap.PixelFormat);
-            rgbValues = new byte[Width * Height * (IsAlpha ? 4 : 3)];
+            // Any other format is converted to the one whose bytes IsAlpha expects; rows are Stride bytes long.
+            bmpData = bitmap.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.ReadWrite, IsAlpha ? PixelFormat.Format32bppArgb : PixelFormat.Format24bppRgb);
+            rgbValues = new byte[bmpData.Stride * Height];
 
             bmpPtr = bmpData.Scan0;
             Marshal.Copy(bmpPtr, rgbValues, 0, rgbValues.Length);
@@ -51,7 +52,7 @@ namespace OutFit
         public void SetPixel(int X, int Y, Color C)
         {
             if (!Locked) throw new Exception("Bitmap not locked");
-            int Pos = ((Y * Width) + X) * (IsAlpha ? 4 : 3);
+            int Pos = Y * bmpData.Stride + X * (IsAlpha ? 4 : 3);
             rgbValues[Pos] = C.B;
             rgbValues[Pos + 1] = C.G;
             rgbValues[Pos + 2] = C.R;
@@ -61,7 +62,7 @@ namespace OutFit
         public Color GetPixel(int X, int Y)
         {
             if (!Locked) throw new Exception("Bitmap not locked");
-            int Pos = ((Y * Width) + X) * (IsAlpha ? 4 : 3);
+            int Pos = Y * bmpData.Stride + X * (IsAlpha ? 4 : 3);
             if (IsAlpha)
                 return Color.FromArgb(rgbValues[Pos + 3], rgbValues[Pos + 2], rgbValues[Pos + 1], rgbValues[Pos]);
             else
@@ -71,7 +72,8 @@ namespace OutFit
         public void Clear(Color C)
         {
             if (!Locked) throw new Exception("Bitmap not locked");
-            for (int i = 0; i < rgbValues.Length; i += IsAlpha ? 4 : 3)
+            for (int y = 0; y < Height; y++)
+            for (int i = y * bmpData.Stride; i < y * bmpData.Stride + Width * (IsAlpha ? 4 : 3); i += IsAlpha ? 4 : 3)
             {
                 rgbValues[i] = C.B;
                 rgbValues[i + 1] = C.G;

@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -36,6 +38,24 @@ namespace OutFit.Tests
                 Assert.Equal(want, boxes);
             }
             finally { Ui.Run(() => f.Dispose()); }
+        }
+
+        // The selector's gradients are drawn through cFastPixel: a pixel set, and a colour cleared, land where
+        // the bitmap has them, also where rows are padded (24 bits, width 5) or a pixel takes 4 bytes without alpha.
+        [Theory]
+        [InlineData(PixelFormat.Format24bppRgb)]
+        [InlineData(PixelFormat.Format32bppRgb)]
+        public void FastPixelKeepsPixelsInPlace(PixelFormat format)
+        {
+            Bitmap b = new Bitmap(5, 3, format);
+            cFastPixel p = new cFastPixel(b);
+            p.Lock();
+            p.Clear(Color.Blue);
+            p.SetPixel(1, 2, Color.Red);
+            Color read = p.GetPixel(1, 2);
+            p.UnLock();
+            Assert.Equal(new[] { Color.Red, Color.Red, Color.Blue, Color.Blue }.Select(c => c.ToArgb()),
+                new[] { read, b.GetPixel(1, 2), b.GetPixel(4, 2), b.GetPixel(0, 0) }.Select(c => c.ToArgb()));
         }
     }
 }
