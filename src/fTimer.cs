@@ -307,6 +307,8 @@ namespace OutFit
                 this.Visible = true;
                 this.WindowState = FormWindowState.Normal;
                 this.Activate();
+                // Escape stops the stopwatch display before it hides the window.
+                timer1.Start();
             }
 
             // true opens the countdown tab and false opens the stopwatch tab. This happens whether

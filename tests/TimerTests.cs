@@ -49,6 +49,22 @@ namespace OutFit.Tests
             finally { Ui.Run(() => t.Dispose()); }
         }
 
+        // Escape hides the window and stops the stopwatch's display; shown again, the running stopwatch goes on counting.
+        [Fact]
+        public void StopwatchCountsOnAfterEscapeAndShow()
+        {
+            fTimer t = Open(false);
+            ListView list = (ListView)Ui.Get(t, "lvTimer");
+            try
+            {
+                Ui.Run(() => { Click(t, "bStart"); Ui.Call(t, "fTimer_KeyUp", t, new KeyEventArgs(Keys.Escape)); });
+                Assert.False(Ui.Run(() => t.Visible));
+                string shown = Ui.Run(() => { t.ShowHide(); return list.Columns[0].Text; });
+                Assert.True(Ui.WaitFor(() => list.Columns[0].Text != shown, 2000));
+            }
+            finally { Ui.Run(() => t.Dispose()); }
+        }
+
         // The 10 s preset with the default "play sound" action and "power off" added from the action menu:
         // at zero the sounds and the shutdown reach Windows (the stand-in's log, stubs/win32).
         [Fact]
