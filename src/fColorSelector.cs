@@ -259,6 +259,8 @@ namespace OutFit {
 				Mode = ((RadioButton)sender).Name.Substring(2, 1);
 				DrawStaticGradient(panHue.CreateGraphics());
 				DrawGradient(panel1.CreateGraphics());
+				// The chosen colour stays: its hex is placed on the new mode's slider and field.
+				tbColorWeb_TextChanged(sender, e);
 			}
 		}
 

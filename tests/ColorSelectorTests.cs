@@ -40,6 +40,26 @@ namespace OutFit.Tests
             finally { Ui.Run(() => f.Dispose()); }
         }
 
+        // A colour picked in the field stays picked when the mode changes: R's slider then moves R alone.
+        [Fact]
+        public void ModeSwitchKeepsThePickedColour()
+        {
+            fColorSelector f = Ui.Run(() => { fColorSelector c = new fColorSelector(); c.ShowHide(); return c; });
+            try
+            {
+                string[] rgb = Ui.Run(() =>
+                {
+                    Ui.Call(f, "panel1_MouseUp", f, new MouseEventArgs(MouseButtons.Left, 1, 150, 100, 0));
+                    string picked = ((TextBox)Ui.Get(f, "tbColorRGB")).Text;
+                    ((RadioButton)Ui.Get(f, "rbR")).PerformClick();
+                    Ui.Call(f, "panHue_MouseDown", f, new MouseEventArgs(MouseButtons.Left, 1, 5, 55, 0));
+                    return new[] { picked, ((TextBox)Ui.Get(f, "tbColorRGB")).Text };
+                });
+                Assert.Equal(new[] { "153, 64, 64", "200, 64, 64" }, rgb);
+            }
+            finally { Ui.Run(() => f.Dispose()); }
+        }
+
         // The selector's gradients are drawn through cFastPixel: a pixel set, and a colour cleared, land where
         // the bitmap has them, also where rows are padded (24 bits, width 5) or a pixel takes 4 bytes without alpha.
         [Theory]
