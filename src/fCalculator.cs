@@ -406,13 +406,13 @@ namespace OutFit
         private void fCalculator_Activated(object sender, EventArgs e)
         {
             // The opacity setting is a percentage, so 80 gives 0.8. Settings are re-read on every
-            // activation.
+            // activation; the view is set only when it changed, as setting it resets the bases.
             this.Opacity = cBase.CalculatorOpacity / 100.0;
             this.TopMost = cBase.CalculatorAlwaysOnTop;
             NeedProcess = false;
             chkCopyAuto.Checked = cBase.CalculatorResultAutoCopy;
             NeedProcess = true;
-            CalculatorView = cBase.CalculatorView;
+            if (CalculatorView != cBase.CalculatorView) CalculatorView = cBase.CalculatorView;
         }
 
         

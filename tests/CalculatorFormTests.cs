@@ -59,6 +59,8 @@ namespace OutFit.Tests
             With(1, f =>
             {
                 Item(f, "toolStripMenuItem7").PerformClick();
+                // the bases outlast the window's losing and getting back the focus
+                Ui.Call(f, "OnActivated", EventArgs.Empty);
                 Assert.Equal("Результат: Hex", Item(f, "tsbcbResultBase").Text);
                 Press(f, "b2", "b5", "b5", "bResult");
                 Assert.Equal("255 = FF", C(f, "tbWorkArea").Text);
