@@ -57,7 +57,7 @@ namespace OutFit
             private int _Counter;
 
             [DllImport("winmm.dll")]
-            public static extern Int64 PlaySound(String lpszName, Int64 hModule, Int64 swFlags);
+            public static extern bool PlaySound(String lpszName, IntPtr hModule, UInt32 swFlags);
 
             private volatile bool ThreadNeedStop;
             private volatile string ThreadSound = "";
@@ -122,7 +122,7 @@ namespace OutFit
 
                     // PlaySound is called with flags 0, so this thread waits while the sound plays
                     // instead of the UI thread.
-                    PlaySound(ThreadSound, 0, 0);
+                    PlaySound(ThreadSound, IntPtr.Zero, 0);
                     ThreadSound = "";
                 }
             }

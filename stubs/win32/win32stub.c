@@ -12,7 +12,7 @@
  *  - ExitWindowsEx and PlaySound are recorded instead of done: one line each on stderr and,
  *    when the environment variable OUTFIT_WIN32_LOG names a file, appended to that file.
  *
- * Signatures follow the C# declarations (x86-64: PlaySound takes and returns 64-bit values).
+ * Signatures follow the Windows ones (PlaySound: BOOL, a string, HMODULE and DWORD flags).
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -101,7 +101,7 @@ int ExitWindowsEx(unsigned int uFlags, unsigned int dwReason)
     return 1;
 }
 
-int64_t PlaySound(const char *pszSound, int64_t hmod, int64_t fdwSound)
+int PlaySound(const char *pszSound, void *hmod, uint32_t fdwSound)
 {
     char line[4200];
     (void)hmod;
