@@ -275,6 +275,7 @@ namespace OutFit
                 if (Calculator.Calculator.GetLexemType(tbWorkArea.Text, ExpressionBase) == Calculator.Calculator.LexemType.Digit && tbWorkArea.Text.Length != 0)
                 {
                     tbWorkArea.Text = Result + tbWorkArea.Text;
+                    Expression = tbWorkArea.Text;
                     tbWorkArea.Select(tbWorkArea.Text.Length, 0);
                     SelectionStart = tbWorkArea.Text.Length - 1;
                 }
@@ -301,6 +302,8 @@ namespace OutFit
                             tbWorkArea.Select(tbWorkArea.Text.Length, 0);
                         }
                     }
+                    else // too short to end with " = " + Result: the text is the expression
+                        Expression = tbWorkArea.Text;
                 }
                 else
                 {
