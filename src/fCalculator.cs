@@ -270,9 +270,9 @@ namespace OutFit
                     NeedChange = true;
                     return;
                 }
-                // A text that is one digit lexeme gets the last Result put in front of it. While
-                // Result is empty, the text stays the same.
-                if (Calculator.Calculator.GetLexemType(tbWorkArea.Text, ExpressionBase) == Calculator.Calculator.LexemType.Digit && tbWorkArea.Text.Length != 0)
+                // A text that is one digit lexeme, typed over a shown result, gets that Result put
+                // in front of it once. While Result is empty, the text stays the same.
+                if (ExpressionContainResult && Calculator.Calculator.GetLexemType(tbWorkArea.Text, ExpressionBase) == Calculator.Calculator.LexemType.Digit && tbWorkArea.Text.Length != 0)
                 {
                     tbWorkArea.Text = Result + tbWorkArea.Text;
                     Expression = tbWorkArea.Text;

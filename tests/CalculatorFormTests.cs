@@ -53,6 +53,20 @@ namespace OutFit.Tests
             });
         }
 
+        // a number typed over a shown result (all of it selected) gets the result in front of it once
+        [Fact]
+        public void NumberTypedOverAResult()
+        {
+            With(0, f =>
+            {
+                TextBox tb = (TextBox)C(f, "tbWorkArea");
+                Press(f, "b2", "bPlus", "b3", "bResult");
+                tb.SelectedText = "1";
+                tb.SelectedText = "2";
+                Assert.Equal("512", tb.Text);
+            });
+        }
+
         [Fact]
         public void BaseAndWordLengthMenus()
         {
