@@ -452,6 +452,8 @@ namespace OutFit
             toolTip1.SetToolTip(this.bDiv, resources.GetString("bDiv.ToolTip"));
             this.bDiv.UseVisualStyleBackColor = true;
             this.bDiv.Click += new System.EventHandler(this.button_Click);
+            this.bDiv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fCalculator_KeyDown);
+            this.bDiv.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.bDiv_PreviewKeyDown);
             // 
             // bPower
             // 
