@@ -60,7 +60,7 @@ namespace OutFit {
 				// In H mode the strip shows every hue regardless of the point, so it is not
 				// redrawn.
 				if(Mode != "H")
-					DrawStaticGradient(panHue.CreateGraphics());
+					using(Graphics g = panHue.CreateGraphics()) DrawStaticGradient(g);
 				DrawMarker();
 			}
 		}
@@ -206,6 +206,7 @@ namespace OutFit {
 			}
 			p.UnLock();
 			g.DrawImage(BitmapTmp, 0, 0, 20, 256);
+			BitmapTmp.Dispose();
 			DrawStaticMarker();
 		}
 
@@ -228,8 +229,9 @@ namespace OutFit {
 						p.SetPixel(x, y, cNormal);
 			}
 			p.UnLock();
-			pan1Selector.CreateGraphics().DrawImage(BitmapTmp, 0, 0, 10, 256);
-			pan2Selector.CreateGraphics().DrawImage(BitmapTmp, 0, 0, 10, 256);
+			using(Graphics g1 = pan1Selector.CreateGraphics()) g1.DrawImage(BitmapTmp, 0, 0, 10, 256);
+			using(Graphics g2 = pan2Selector.CreateGraphics()) g2.DrawImage(BitmapTmp, 0, 0, 10, 256);
+			BitmapTmp.Dispose();
 		}
 
 		private void DrawMarker()
@@ -240,9 +242,11 @@ namespace OutFit {
 			// Black ring on light, weakly saturated colours and white ring otherwise, so the
 			// marker stays visible.
 			if(BrightPointColor.V > 50 && BrightPointColor.S < 75)
-				pCircel = new Pen(Color.Black);
+				pCircel.Color = Color.Black;
 			int rr = 5;
 			g.DrawEllipse(pCircel, (int)(MainPosition.X - rr), (int)(MainPosition.Y - rr), rr*2, rr*2); 
+			pCircel.Dispose();
+			g.Dispose();
 		}
 
 		private void panHue_Paint(object sender, PaintEventArgs e)
