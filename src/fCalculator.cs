@@ -270,11 +270,12 @@ namespace OutFit
                     NeedChange = true;
                     return;
                 }
-                // A text that is one digit lexeme gets the last Result put in front of it. While
-                // Result is empty, the text stays the same.
-                if (Calculator.Calculator.GetLexemType(tbWorkArea.Text, ExpressionBase) == Calculator.Calculator.LexemType.Digit && tbWorkArea.Text.Length != 0)
+                // A text that is one digit lexeme, typed over a shown result, gets that Result put
+                // in front of it once. While Result is empty, the text stays the same.
+                if (ExpressionContainResult && Calculator.Calculator.GetLexemType(tbWorkArea.Text, ExpressionBase) == Calculator.Calculator.LexemType.Digit && tbWorkArea.Text.Length != 0)
                 {
                     tbWorkArea.Text = Result + tbWorkArea.Text;
+                    Expression = tbWorkArea.Text;
                     tbWorkArea.Select(tbWorkArea.Text.Length, 0);
                     SelectionStart = tbWorkArea.Text.Length - 1;
                 }
@@ -301,6 +302,8 @@ namespace OutFit
                             tbWorkArea.Select(tbWorkArea.Text.Length, 0);
                         }
                     }
+                    else // too short to end with " = " + Result: the text is the expression
+                        Expression = tbWorkArea.Text;
                 }
                 else
                 {
@@ -406,13 +409,13 @@ namespace OutFit
         private void fCalculator_Activated(object sender, EventArgs e)
         {
             // The opacity setting is a percentage, so 80 gives 0.8. Settings are re-read on every
-            // activation.
+            // activation; the view is set only when it changed, as setting it resets the bases.
             this.Opacity = cBase.CalculatorOpacity / 100.0;
             this.TopMost = cBase.CalculatorAlwaysOnTop;
             NeedProcess = false;
             chkCopyAuto.Checked = cBase.CalculatorResultAutoCopy;
             NeedProcess = true;
-            CalculatorView = cBase.CalculatorView;
+            if (CalculatorView != cBase.CalculatorView) CalculatorView = cBase.CalculatorView;
         }
 
         

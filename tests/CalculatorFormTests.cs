@@ -53,12 +53,28 @@ namespace OutFit.Tests
             });
         }
 
+        // a number typed over a shown result (all of it selected) gets the result in front of it once
+        [Fact]
+        public void NumberTypedOverAResult()
+        {
+            With(0, f =>
+            {
+                TextBox tb = (TextBox)C(f, "tbWorkArea");
+                Press(f, "b2", "bPlus", "b3", "bResult");
+                tb.SelectedText = "1";
+                tb.SelectedText = "2";
+                Assert.Equal("512", tb.Text);
+            });
+        }
+
         [Fact]
         public void BaseAndWordLengthMenus()
         {
             With(1, f =>
             {
                 Item(f, "toolStripMenuItem7").PerformClick();
+                // the bases outlast the window's losing and getting back the focus
+                Ui.Call(f, "OnActivated", EventArgs.Empty);
                 Assert.Equal("Результат: Hex", Item(f, "tsbcbResultBase").Text);
                 Press(f, "b2", "b5", "b5", "bResult");
                 Assert.Equal("255 = FF", C(f, "tbWorkArea").Text);
