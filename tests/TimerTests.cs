@@ -75,15 +75,15 @@ namespace OutFit.Tests
             fTimer t = Open(true);
             try
             {
-                Ui.Run(() =>
+                // read in the same turn of the UI thread as the start, before the countdown's first tick
+                Assert.Equal(new[] { "00:00:10.0", "Стоп", "Воспроизвести звуковой сигнал", "Выключить компьютер" }, Ui.Run(() =>
                 {
                     Click(t, "bTimer10");
                     ((ToolStripMenuItem)Ui.Get(t, "выключитьКомпьютерToolStripMenuItem")).PerformClick();
                     Click(t, "bTimerStart");
-                });
-                Assert.Equal(new[] { "00:00:10.0", "Стоп", "Воспроизвести звуковой сигнал", "Выключить компьютер" },
-                    Ui.Run(() => new[] { Text(t, "tbTimer"), Text(t, "bTimerStart") }
-                        .Concat(((ListView)Ui.Get(t, "lvAction")).Items.Cast<ListViewItem>().Select(i => i.Text)).ToArray()));
+                    return new[] { Text(t, "tbTimer"), Text(t, "bTimerStart") }
+                        .Concat(((ListView)Ui.Get(t, "lvAction")).Items.Cast<ListViewItem>().Select(i => i.Text)).ToArray();
+                }));
 
                 Assert.True(Ui.WaitFor(() => File.ReadAllText(log).Contains("clock_alarm.wav"), 15000));
                 string[] calls = File.ReadAllLines(log).Select(l => l.Replace('\\', '/')).ToArray();
