@@ -118,8 +118,6 @@ namespace OutFit
         /// </summary>
         public static void CheckProgramVersion()
         {
-            bool need_save = Data.Tables["CommonSettings"].Rows[0]["ProgramVersion"].ToString() != cBase.ProgramVersion;
-
             Data.Tables["CommonSettings"].Rows[0]["ProgramVersion"] = cBase.ProgramVersion;
             cBase.SaveData();
         }
