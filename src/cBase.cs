@@ -405,8 +405,8 @@ namespace OutFit
             Data.Tables["KeySettings"].Rows[0]["HK_ColorSelector"] = (uint)Keys.F11;
 
             // A zero modifier means the key works alone, with no Ctrl or Alt.
-            Data.Tables["KeySettings"].Rows[0]["HM_ShowHideNoteList"] = (uint)0;
-            Data.Tables["KeySettings"].Rows[0]["HM_ShowHideCalculator"] = (uint)0;
+            Data.Tables["KeySettings"].Rows[0]["HM_ShowHideNoteList"] = (uint)KeyModifiers.None;
+            Data.Tables["KeySettings"].Rows[0]["HM_ShowHideCalculator"] = (uint)KeyModifiers.None;
             // Modifiers are combined by adding their numeric values, so the stored number is read
             // back as a combined KeyModifiers value.
             Data.Tables["KeySettings"].Rows[0]["HM_NewNote"] = (uint)KeyModifiers.Ctrl + (uint)KeyModifiers.Alt;
