@@ -58,7 +58,7 @@ namespace OutFit
             {
                 if ((!e.Cancelled) && (e.Error == null))
                 {
-                    byte[] returnData = (byte[])e.Result;
+                    byte[] returnData = e.Result;
                     result = System.Text.Encoding.ASCII.GetString(returnData).Trim();
                 }
             }
