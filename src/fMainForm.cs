@@ -448,8 +448,8 @@ namespace OutFit
             {
                 Thread.CurrentThread.CurrentUICulture = culureEN;
             }
-            notifyIcon1.BalloonTipText = cLocalization.resources["MainForm1"] + "2.13";
-            notifyIcon1.Text = cLocalization.resources["MainForm1"] + "2.13";
+            notifyIcon1.BalloonTipText = cLocalization.resources["MainForm1"] + cBase.ProgramVersion;
+            notifyIcon1.Text = cLocalization.resources["MainForm1"] + cBase.ProgramVersion;
             cBase.UpdateUI(this);
             cBase.UpdateUI(this, contextMenuStrip2);
             cBase.UpdateUI(CalculatorForm, CalculatorForm.toolTip1);
