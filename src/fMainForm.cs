@@ -255,9 +255,7 @@ namespace OutFit
             MessageBoxForm.Header = cLocalization.resources["OutFitUpdate"];
             MessageBoxForm.ShowDialog();
             if (MessageBoxForm.Result == DialogResult.No) return;
-            string link = "http://outfit-tool.example";
-            if (link != null)
-                System.Diagnostics.Process.Start(link);
+            System.Diagnostics.Process.Start("http://outfit-tool.example");
         }
         private void закрытьToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -420,9 +418,7 @@ namespace OutFit
 
         private void посетитьСайтПрограммыToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string link = "http://outfit-tool.example";
-            if (link != null)
-                System.Diagnostics.Process.Start(link);
+            System.Diagnostics.Process.Start("http://outfit-tool.example");
         }
 
         private void lngRU_Click(object sender, EventArgs e)
