@@ -83,8 +83,7 @@ namespace OutFit
             accounts = cBase.GetMailAccounts();
             foreach (MailAccount m in accounts)
             {
-                bool result = m.init();
-                if (!result)
+                if (!m.init())
                 {
                     errorNotifyCounter--;
                     if (errorNotifyCounter <= 0)
@@ -556,8 +555,7 @@ namespace OutFit
                 }
                 else
                 {
-                    cPopupMessage tmp = acc.getMail((string)unread[0].Key, (UInt32)unread[0].Value);
-                    popupMessages.Add(tmp);
+                    popupMessages.Add(acc.getMail((string)unread[0].Key, (UInt32)unread[0].Value));
                 }
             }
             OutFit.fMainForm.allMessages = allMessages;
