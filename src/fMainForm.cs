@@ -376,9 +376,9 @@ namespace OutFit
         {
             if (!NeedChange) return;
             NeedChange = false;
-            ToolStripDropDownButton _sender = (((ToolStripMenuItem)sender).OwnerItem as ToolStripDropDownButton);
+            ToolStripDropDownButton dropDown = (((ToolStripMenuItem)sender).OwnerItem as ToolStripDropDownButton);
             string tag = ((ToolStripMenuItem)sender).Tag.ToString();
-            foreach (ToolStripMenuItem item in _sender.DropDownItems)
+            foreach (ToolStripMenuItem item in dropDown.DropDownItems)
             {
                 if (item.Tag.ToString() == tag)
                     item.Checked = true;
