@@ -83,8 +83,7 @@ namespace OutFit
             accounts = cBase.GetMailAccounts();
             foreach (MailAccount m in accounts)
             {
-                bool result = m.init();
-                if (!result)
+                if (!m.init())
                 {
                     errorNotifyCounter--;
                     if (errorNotifyCounter <= 0)
@@ -255,9 +254,7 @@ namespace OutFit
             MessageBoxForm.Header = cLocalization.resources["OutFitUpdate"];
             MessageBoxForm.ShowDialog();
             if (MessageBoxForm.Result == DialogResult.No) return;
-            string link = "http://outfit-tool.example";
-            if (link != null)
-                System.Diagnostics.Process.Start(link);
+            System.Diagnostics.Process.Start("http://outfit-tool.example");
         }
         private void закрытьToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -379,9 +376,9 @@ namespace OutFit
         {
             if (!NeedChange) return;
             NeedChange = false;
-            ToolStripDropDownButton _sender = (((ToolStripMenuItem)sender).OwnerItem as ToolStripDropDownButton);
+            ToolStripDropDownButton dropDown = (((ToolStripMenuItem)sender).OwnerItem as ToolStripDropDownButton);
             string tag = ((ToolStripMenuItem)sender).Tag.ToString();
-            foreach (ToolStripMenuItem item in _sender.DropDownItems)
+            foreach (ToolStripMenuItem item in dropDown.DropDownItems)
             {
                 if (item.Tag.ToString() == tag)
                     item.Checked = true;
@@ -420,9 +417,7 @@ namespace OutFit
 
         private void посетитьСайтПрограммыToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string link = "http://outfit-tool.example";
-            if (link != null)
-                System.Diagnostics.Process.Start(link);
+            System.Diagnostics.Process.Start("http://outfit-tool.example");
         }
 
         private void lngRU_Click(object sender, EventArgs e)
@@ -448,8 +443,8 @@ namespace OutFit
             {
                 Thread.CurrentThread.CurrentUICulture = culureEN;
             }
-            notifyIcon1.BalloonTipText = cLocalization.resources["MainForm1"] + "2.13";
-            notifyIcon1.Text = cLocalization.resources["MainForm1"] + "2.13";
+            notifyIcon1.BalloonTipText = cLocalization.resources["MainForm1"] + cBase.ProgramVersion;
+            notifyIcon1.Text = cLocalization.resources["MainForm1"] + cBase.ProgramVersion;
             cBase.UpdateUI(this);
             cBase.UpdateUI(this, contextMenuStrip2);
             cBase.UpdateUI(CalculatorForm, CalculatorForm.toolTip1);
@@ -560,8 +555,7 @@ namespace OutFit
                 }
                 else
                 {
-                    cPopupMessage tmp = acc.getMail((string)unread[0].Key, (UInt32)unread[0].Value);
-                    popupMessages.Add(tmp);
+                    popupMessages.Add(acc.getMail((string)unread[0].Key, (UInt32)unread[0].Value));
                 }
             }
             OutFit.fMainForm.allMessages = allMessages;
