@@ -285,11 +285,11 @@ namespace OutFit
                 _Date = value;
                 DateTime DateOfNewMoon = new DateTime(2010, 01, 15, 07, 13, 00);
                 TimeSpan ts = _Date-DateOfNewMoon;
-                double Days = ts.Days*86400+ts.Hours*3600+ts.Minutes*60+ts.Seconds;
-                double Metonic = 2551442.82;
-                AG = (Days) % Metonic;
+                double Seconds = ts.Days*86400+ts.Hours*3600+ts.Minutes*60+ts.Seconds;
+                double SynodicMonth = 2551442.82;
+                AG = Seconds % SynodicMonth;
                 if (AG < 0)
-                    AG += Metonic;
+                    AG += SynodicMonth;
                 AG = AG / 3600.0 / 24.0;
 		        int Year = _Date.Year;
                 int Month = _Date.Month;
