@@ -149,7 +149,7 @@ namespace OutFit
 
         /// <summary>
         /// This setter changes visible panels and commits edits. It tests _EditMode, the mode being
-        /// left, before line 196 overwrites it, so that assignment must stay last.
+        /// left, before the last line overwrites it, so that assignment must stay last.
         /// </summary>
         private NoteViewMode EditMode
         {
