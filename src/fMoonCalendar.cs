@@ -94,15 +94,15 @@ namespace OutFit
 			int Count = DateTime.DaysInMonth(this.mCalendar.ActiveMonth.Year, this.mCalendar.ActiveMonth.Month) + DateTime.DaysInMonth(tD.Year, tD.Month) + DateTime.DaysInMonth(tD.AddMonths(2).Year, tD.AddMonths(2).Month);
 			DateItem dateItem;
 
-			string sTemp;
+			string HolidayName;
 			while (Count != 0)
 			{
 				dateItem = new DateItem();
 				dateItem.Date = tD.AddDays(Count);
 
-				// IsHoliday returns an empty string for an ordinary day, so every holiday check
+				// GetHolidayName returns an empty string for an ordinary day, so every holiday check
 				// below compares against "".
-				sTemp = IsHoliday(dateItem.Date);
+				HolidayName = GetHolidayName(dateItem.Date);
 
 				if (dateItem.Date < new DateTime(mCalendar.ActiveMonth.Year, mCalendar.ActiveMonth.Month, 1)
 					|| dateItem.Date >= new DateTime(mCalendar.ActiveMonth.Year, mCalendar.ActiveMonth.Month, 1).AddMonths(1))
@@ -110,7 +110,7 @@ namespace OutFit
 					dateItem.BackColor1 = mCalendar.Month.Colors.Trailing.BackColor1;
 					dateItem.BackColor2 = mCalendar.Month.Colors.Trailing.BackColor2;
 					dateItem.GradientMode = mCalendar.Month.Colors.Trailing.GradientMode;
-					if (sTemp != "")
+					if (HolidayName != "")
 						dateItem.DateColor = Color.DarkRed;
 					else
 					{
@@ -134,12 +134,12 @@ namespace OutFit
 
 					// A holiday inside the active month takes the weekend date colour even on a
 					// weekday, overriding the choice just made.
-					if (sTemp != "")
+					if (HolidayName != "")
 						dateItem.DateColor = mCalendar.Month.Colors.Weekend.Date;
 				}
 
-				if (sTemp != "")
-					dateItem.Text = sTemp;
+				if (HolidayName != "")
+					dateItem.Text = HolidayName;
 
 				// A day gets the note icon when any note activates on it; the time of day is
 				// dropped before comparing.
@@ -163,7 +163,7 @@ namespace OutFit
 		/// string. Rows whose date is not three dot-separated numbers, day first, or is not a valid
 		/// date are skipped.
 		/// </summary>
-		private string IsHoliday(DateTime Date)
+		private string GetHolidayName(DateTime Date)
 		{
 			DateTime CD = new DateTime(Date.Year, Date.Month, Date.Day, 0, 0, 0);
 			foreach (DataRow dr in cBase.Data.Tables["Holidays"].Rows)
