@@ -175,10 +175,10 @@ namespace OutFit
 				if (DateS.Length == 3)
 				{
 
-					DateTime Date1 = DateTime.Now;
+					DateTime HolidayDate = DateTime.Now;
 					try
 					{
-						Date1 = new DateTime(Convert.ToInt32(DateS[2]), Convert.ToInt32(DateS[1]), Convert.ToInt32(DateS[0]));
+						HolidayDate = new DateTime(Convert.ToInt32(DateS[2]), Convert.ToInt32(DateS[1]), Convert.ToInt32(DateS[0]));
 					}
 					catch
 					{
@@ -191,34 +191,34 @@ namespace OutFit
 					// 31st, AddMonths clamps to shorter months and the day then stays shifted for
 					// later steps.
 					int f = 1;
-					if (Date1 > CD)
+					if (HolidayDate > CD)
 						f = -1;
 
 					// Period values other than the three listed never match.
 					switch (dr["Period"].ToString().ToLower())
 					{
 						case "annually":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddYears(f);
+								HolidayDate = HolidayDate.AddYears(f);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 						case "monthly":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddMonths(f);
+								HolidayDate = HolidayDate.AddMonths(f);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 						case "weekly":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddDays(f * 7);
+								HolidayDate = HolidayDate.AddDays(f * 7);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 					}
