@@ -332,7 +332,7 @@ namespace OutFit
 				}
 			}
 
-			string ss1 = cLocalization.resources["cNote1"];
+			string NotesWord = cLocalization.resources["cNote1"];
 			if (aNotes.Count == 0)
 				return;
 			// A single note gets its own confirmation; it then also gets the count confirmation
@@ -346,12 +346,12 @@ namespace OutFit
 				// for counts ending in 2 to 4 outside 10 to 20, and cNote1 otherwise. For example
 				// 21 uses cNote2, 23 uses cNote3, 12 uses cNote1.
 				if (aNotes.Count % 10 == 1 && aNotes.Count != 11)
-					ss1 = cLocalization.resources["cNote2"];
+					NotesWord = cLocalization.resources["cNote2"];
 				if (aNotes.Count % 10 >= 2 && aNotes.Count % 10 <= 4)
 					if ((aNotes.Count < 10) || aNotes.Count > 20)
-						ss1 = cLocalization.resources["cNote3"];
+						NotesWord = cLocalization.resources["cNote3"];
 			}
-			if (MessageBox.Show(cLocalization.resources["cSureDrop1"] + aNotes.Count.ToString() + " " + ss1 + "?", cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+			if (MessageBox.Show(cLocalization.resources["cSureDrop1"] + aNotes.Count.ToString() + " " + NotesWord + "?", cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				return;
 
 			foreach (cNote n in aNotes)
