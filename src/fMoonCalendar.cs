@@ -39,8 +39,8 @@ namespace OutFit
 
 			// The loop covers the previous, active and next months so that trailing days shown in
 			// the grid also get items. It counts down, so the first date is tD plus the total days
-			// and the last is tD plus one, the first of the active month's predecessor's second
-			// day; the first day of the previous month is never given an item.
+			// and the last is tD plus one, the second day of the previous month; the first day
+			// of the previous month is never given an item.
 			int Count = DateTime.DaysInMonth(this.mCalendar.ActiveMonth.Year, this.mCalendar.ActiveMonth.Month) + DateTime.DaysInMonth(tD.Year, tD.Month) + DateTime.DaysInMonth(tD.AddMonths(2).Year, tD.AddMonths(2).Month);
 			cMoon vM = new cMoon();
 			DateItem dateItem;
