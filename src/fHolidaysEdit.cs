@@ -107,13 +107,13 @@ namespace OutFit
         /// This is the inverse of ConvertPeriod. Any text it does not recognise is stored as
         /// "Annually".
         /// </summary>
-        string ReversPeriod(string ENPeriod)
+        string ReversPeriod(string RUPeriod)
         {
-            if (ENPeriod.ToLower() == "ежегодно")
+            if (RUPeriod.ToLower() == "ежегодно")
                 return "Annually";
-            if (ENPeriod.ToLower() == "ежемесячно")
+            if (RUPeriod.ToLower() == "ежемесячно")
                 return "Monthly";
-            if (ENPeriod.ToLower() == "еженедельно")
+            if (RUPeriod.ToLower() == "еженедельно")
                 return "Weekly";
             return "Annually";
         }
