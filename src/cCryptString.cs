@@ -39,12 +39,11 @@ namespace OutFit
             }
             set
             {
-                string val = value;
                 Value = "";
                 short key = key_start;
-                for (int i = 0; i < val.Length; i += 4)
+                for (int i = 0; i < value.Length; i += 4)
                 {
-                    string h = val.Substring(i, 4);
+                    string h = value.Substring(i, 4);
                     short a = Convert.ToInt16(h, 16);
                     a = (short)(a ^ key);
                     Value += (char)a;
