@@ -30,7 +30,7 @@ namespace OutFit
 
                 foreach (char ch in Value)
                 {
-                    short temp = (short)((short)ch ^ key);
+                    short temp = (short)(ch ^ key);
                     result += temp.ToString("X4");
                     key = (short)((key * key_mult + key_add) % 65536);
                 }
