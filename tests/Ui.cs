@@ -25,7 +25,7 @@ namespace OutFit.Tests
             {
                 marshal = new Control();
                 marshal.CreateControl();
-                IntPtr h = marshal.Handle;
+                _ = marshal.Handle;
                 ready.Set();
                 Application.Run();
             });
