@@ -39,8 +39,8 @@ namespace OutFit
 
 			// The loop covers the previous, active and next months so that trailing days shown in
 			// the grid also get items. It counts down, so the first date is tD plus the total days
-			// and the last is tD plus one, the first of the active month's predecessor's second
-			// day; the first day of the previous month is never given an item.
+			// and the last is tD plus one, the second day of the previous month; the first day
+			// of the previous month is never given an item.
 			int Count = DateTime.DaysInMonth(this.mCalendar.ActiveMonth.Year, this.mCalendar.ActiveMonth.Month) + DateTime.DaysInMonth(tD.Year, tD.Month) + DateTime.DaysInMonth(tD.AddMonths(2).Year, tD.AddMonths(2).Month);
 			cMoon vM = new cMoon();
 			DateItem dateItem;
@@ -94,15 +94,15 @@ namespace OutFit
 			int Count = DateTime.DaysInMonth(this.mCalendar.ActiveMonth.Year, this.mCalendar.ActiveMonth.Month) + DateTime.DaysInMonth(tD.Year, tD.Month) + DateTime.DaysInMonth(tD.AddMonths(2).Year, tD.AddMonths(2).Month);
 			DateItem dateItem;
 
-			string sTemp;
+			string HolidayName;
 			while (Count != 0)
 			{
 				dateItem = new DateItem();
 				dateItem.Date = tD.AddDays(Count);
 
-				// IsHoliday returns an empty string for an ordinary day, so every holiday check
+				// GetHolidayName returns an empty string for an ordinary day, so every holiday check
 				// below compares against "".
-				sTemp = IsHoliday(dateItem.Date);
+				HolidayName = GetHolidayName(dateItem.Date);
 
 				if (dateItem.Date < new DateTime(mCalendar.ActiveMonth.Year, mCalendar.ActiveMonth.Month, 1)
 					|| dateItem.Date >= new DateTime(mCalendar.ActiveMonth.Year, mCalendar.ActiveMonth.Month, 1).AddMonths(1))
@@ -110,7 +110,7 @@ namespace OutFit
 					dateItem.BackColor1 = mCalendar.Month.Colors.Trailing.BackColor1;
 					dateItem.BackColor2 = mCalendar.Month.Colors.Trailing.BackColor2;
 					dateItem.GradientMode = mCalendar.Month.Colors.Trailing.GradientMode;
-					if (sTemp != "")
+					if (HolidayName != "")
 						dateItem.DateColor = Color.DarkRed;
 					else
 					{
@@ -134,12 +134,12 @@ namespace OutFit
 
 					// A holiday inside the active month takes the weekend date colour even on a
 					// weekday, overriding the choice just made.
-					if (sTemp != "")
+					if (HolidayName != "")
 						dateItem.DateColor = mCalendar.Month.Colors.Weekend.Date;
 				}
 
-				if (sTemp != "")
-					dateItem.Text = sTemp;
+				if (HolidayName != "")
+					dateItem.Text = HolidayName;
 
 				// A day gets the note icon when any note activates on it; the time of day is
 				// dropped before comparing.
@@ -163,7 +163,7 @@ namespace OutFit
 		/// string. Rows whose date is not three dot-separated numbers, day first, or is not a valid
 		/// date are skipped.
 		/// </summary>
-		private string IsHoliday(DateTime Date)
+		private string GetHolidayName(DateTime Date)
 		{
 			DateTime CD = new DateTime(Date.Year, Date.Month, Date.Day, 0, 0, 0);
 			foreach (DataRow dr in cBase.Data.Tables["Holidays"].Rows)
@@ -175,10 +175,10 @@ namespace OutFit
 				if (DateS.Length == 3)
 				{
 
-					DateTime Date1 = DateTime.Now;
+					DateTime HolidayDate = DateTime.Now;
 					try
 					{
-						Date1 = new DateTime(Convert.ToInt32(DateS[2]), Convert.ToInt32(DateS[1]), Convert.ToInt32(DateS[0]));
+						HolidayDate = new DateTime(Convert.ToInt32(DateS[2]), Convert.ToInt32(DateS[1]), Convert.ToInt32(DateS[0]));
 					}
 					catch
 					{
@@ -191,34 +191,34 @@ namespace OutFit
 					// 31st, AddMonths clamps to shorter months and the day then stays shifted for
 					// later steps.
 					int f = 1;
-					if (Date1 > CD)
+					if (HolidayDate > CD)
 						f = -1;
 
 					// Period values other than the three listed never match.
 					switch (dr["Period"].ToString().ToLower())
 					{
 						case "annually":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddYears(f);
+								HolidayDate = HolidayDate.AddYears(f);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 						case "monthly":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddMonths(f);
+								HolidayDate = HolidayDate.AddMonths(f);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 						case "weekly":
-							while ((f == 1 ? Date1 < CD : Date1 > CD))
+							while ((f == 1 ? HolidayDate < CD : HolidayDate > CD))
 							{
-								Date1 = Date1.AddDays(f * 7);
+								HolidayDate = HolidayDate.AddDays(f * 7);
 							}
-							if (Date1 == CD)
+							if (HolidayDate == CD)
 								return dr["Name"].ToString();
 							break;
 					}
@@ -332,7 +332,7 @@ namespace OutFit
 				}
 			}
 
-			string ss1 = cLocalization.resources["cNote1"];
+			string NotesWord = cLocalization.resources["cNote1"];
 			if (aNotes.Count == 0)
 				return;
 			// A single note gets its own confirmation; it then also gets the count confirmation
@@ -346,12 +346,12 @@ namespace OutFit
 				// for counts ending in 2 to 4 outside 10 to 20, and cNote1 otherwise. For example
 				// 21 uses cNote2, 23 uses cNote3, 12 uses cNote1.
 				if (aNotes.Count % 10 == 1 && aNotes.Count != 11)
-					ss1 = cLocalization.resources["cNote2"];
+					NotesWord = cLocalization.resources["cNote2"];
 				if (aNotes.Count % 10 >= 2 && aNotes.Count % 10 <= 4)
 					if ((aNotes.Count < 10) || aNotes.Count > 20)
-						ss1 = cLocalization.resources["cNote3"];
+						NotesWord = cLocalization.resources["cNote3"];
 			}
-			if (MessageBox.Show(cLocalization.resources["cSureDrop1"] + aNotes.Count.ToString() + " " + ss1 + "?", cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+			if (MessageBox.Show(cLocalization.resources["cSureDrop1"] + aNotes.Count.ToString() + " " + NotesWord + "?", cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				return;
 
 			foreach (cNote n in aNotes)
