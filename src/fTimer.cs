@@ -105,9 +105,9 @@ namespace OutFit
                 int Hours = (_Counter - Days * 864000) / 36000;
                 int Minutes = (_Counter - Days * 864000 - Hours * 36000) / 600;
                 int Seconds = (_Counter - Days * 864000 - Hours * 36000 - Minutes * 600) / 10;
-                int Milliseconds = _Counter - Days * 864000 - Hours * 36000 - Minutes * 600 - Seconds * 10;
-                if (Days == 0) return string.Format("{0:D2}:{1:D2}:{2:D2}.{3:D1}", Hours, Minutes, Seconds, Milliseconds);
-                return string.Format("{0:D} {1:D2}:{2:D2}:{3:D2}.{4:D1}", Days, Hours, Minutes, Seconds, Milliseconds);
+                int Tenths = _Counter - Days * 864000 - Hours * 36000 - Minutes * 600 - Seconds * 10;
+                if (Days == 0) return string.Format("{0:D2}:{1:D2}:{2:D2}.{3:D1}", Hours, Minutes, Seconds, Tenths);
+                return string.Format("{0:D} {1:D2}:{2:D2}:{3:D2}.{4:D1}", Days, Hours, Minutes, Seconds, Tenths);
             }
 
             private void SoundThread()
