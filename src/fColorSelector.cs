@@ -243,8 +243,8 @@ namespace OutFit {
 			// marker stays visible.
 			if(BrightPointColor.V > 50 && BrightPointColor.S < 75)
 				pCircel.Color = Color.Black;
-			int rr = 5;
-			g.DrawEllipse(pCircel, (int)(MainPosition.X - rr), (int)(MainPosition.Y - rr), rr*2, rr*2); 
+			int radius = 5;
+			g.DrawEllipse(pCircel, MainPosition.X - radius, MainPosition.Y - radius, radius*2, radius*2); 
 			pCircel.Dispose();
 			g.Dispose();
 		}
