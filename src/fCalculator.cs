@@ -376,23 +376,21 @@ namespace OutFit
         {
             int x = Location.X;
             int y = Location.Y;
-            // This local variable hides the NeedChange field, so the text box guard is not
-            // affected here.
-            bool NeedChange = false;
+            bool NeedMove = false;
             // Only the right and bottom edges of the primary working area are checked. For
             // example, a form 436 wide at X 1600 on a 1920-wide area ends at 2036, so it moves to
             // X 1484.
             if (Location.X + this.Size.Width > System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width)
             {
                 x = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - this.Size.Width;
-                NeedChange = true;
+                NeedMove = true;
             }
             if (Location.Y + this.Size.Height > System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height)
             {
                 y = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height - this.Size.Height;
-                NeedChange = true;
+                NeedMove = true;
             }
-            if (NeedChange)
+            if (NeedMove)
                 this.Location = new System.Drawing.Point(x, y);
         }
 
