@@ -343,10 +343,9 @@ namespace OutFit
 
         private bool IsNumLockOn()
         {
-            // 0x90 is the Num Lock virtual key. Only a return of exactly 1 (toggle bit set, down
-            // bit clear) counts as on. Every other value, including toggled while held down,
-            // counts as off.
-            short lKeyState = GetKeyState(0x90);
+            // Only a return of exactly 1 (toggle bit set, down bit clear) counts as on. Every
+            // other value, including toggled while held down, counts as off.
+            short lKeyState = GetKeyState((int)Keys.NumLock);
             switch (lKeyState)
             {
                 case (-1):
@@ -365,10 +364,10 @@ namespace OutFit
             if ((On && cBase.CalculatorNumLockOnShow && !IsNumLockOn()) ||
                 (!On && cBase.CalculatorNumLockOnHide && IsNumLockOn()))
             {
-                Keybd_event(0x90, 0, 0xE0, 0);
+                Keybd_event((byte)Keys.NumLock, 0, 0xE0, 0);
                 // This call differs from the previous one only by the 0x2 key-up bit. Together
                 // they make one press and release, which flips Num Lock.
-                Keybd_event(0x90, 0, 0xE2, 0);
+                Keybd_event((byte)Keys.NumLock, 0, 0xE2, 0);
 
             }
         }
