@@ -92,7 +92,6 @@ namespace OutFit {
 				if(MainPosition.X < 0) _MainPosition.X = 0;
 				if(MainPosition.X > 255) _MainPosition.X = 255;
 				if(MainPosition.Y < 0) _MainPosition.Y = 0;
-				if(MainPosition.X < 0) _MainPosition.X = 0;
 				if(MainPosition.Y > 255) _MainPosition.Y = 255;
 				// Both axes are inverted so the top of the field and strip gives the highest
 				// value. Example: in H mode, SelectorPosition 0 gives hue 255*360/256 = 358, and Y
