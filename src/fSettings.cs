@@ -551,12 +551,12 @@ namespace OutFit
                 lvi = lvAccs.Items.Add(tbLogin.Text);
             }
             mac.Server = tbServer.Text;
-            mac.Port = Convert.ToInt32(tbPort.Text);
+            mac.Port = port;
             mac.SSL = chkSSL.Checked;
             mac.Login = tbLogin.Text;
             mac.Password = tbPassword.Text;
             mac.Address = tbAddress.Text;
-            mac.Interval = Convert.ToInt32(tbInterval.Text);
+            mac.Interval = interval;
             lvi.Tag = mac;
             // Reselecting the item raises SelectedIndexChanged, which reloads the panel from the
             // stored account.
