@@ -340,17 +340,14 @@ namespace OutFit
 			if (aNotes.Count == 1)
 				if (MessageBox.Show(cLocalization.resources["cSureDrop"], cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 					return;
-			if (aNotes.Count > 0)
-			{
-				// Picks the noun form by count: one form for counts ending in 1 except 11, another
-				// for counts ending in 2 to 4 outside 10 to 20, and cNote1 otherwise. For example
-				// 21 uses cNote2, 23 uses cNote3, 12 uses cNote1.
-				if (aNotes.Count % 10 == 1 && aNotes.Count != 11)
-					NotesWord = cLocalization.resources["cNote2"];
-				if (aNotes.Count % 10 >= 2 && aNotes.Count % 10 <= 4)
-					if ((aNotes.Count < 10) || aNotes.Count > 20)
-						NotesWord = cLocalization.resources["cNote3"];
-			}
+			// Picks the noun form by count: one form for counts ending in 1 except 11, another
+			// for counts ending in 2 to 4 outside 10 to 20, and cNote1 otherwise. For example
+			// 21 uses cNote2, 23 uses cNote3, 12 uses cNote1.
+			if (aNotes.Count % 10 == 1 && aNotes.Count != 11)
+				NotesWord = cLocalization.resources["cNote2"];
+			if (aNotes.Count % 10 >= 2 && aNotes.Count % 10 <= 4)
+				if ((aNotes.Count < 10) || aNotes.Count > 20)
+					NotesWord = cLocalization.resources["cNote3"];
 			if (MessageBox.Show(cLocalization.resources["cSureDrop1"] + aNotes.Count.ToString() + " " + NotesWord + "?", cLocalization.resources["cDrop"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				return;
 
