@@ -42,7 +42,7 @@ namespace OutFit {
 			MainGraphics = panel1.CreateGraphics();
 			panel1.Cursor = new Cursor(GetType(), "RoundCursor.cur");
 			this.DrawGradient(MainGraphics);
-			this.DrawStaticGradient(panHue.CreateGraphics());
+			using(Graphics g = panHue.CreateGraphics()) this.DrawStaticGradient(g);
 			DrawStaticMarker();
 			this.DrawMarker();
 			SetColorTextBoxes();
@@ -260,8 +260,8 @@ namespace OutFit {
 				// Takes the third character of the button name, for example "rbS" gives "S". Every
 				// Mode comparison depends on this naming.
 				Mode = ((RadioButton)sender).Name.Substring(2, 1);
-				DrawStaticGradient(panHue.CreateGraphics());
-				DrawGradient(panel1.CreateGraphics());
+				using(Graphics g = panHue.CreateGraphics()) DrawStaticGradient(g);
+				using(Graphics g = panel1.CreateGraphics()) DrawGradient(g);
 				// The chosen colour stays: its hex is placed on the new mode's slider and field.
 				tbColorWeb_TextChanged(sender, e);
 			}
